@@ -396,7 +396,7 @@ public class LevelController : MonoBehaviour
     {
         adController.instance.request_hide_InfeedAd();
         string strA = SceneManager.GetActiveScene().name.Split('_')[1];
-        bool flag_01 = DataController.inst.getLevelTipsState(strA);
+        int flag_01 = DataController.inst.getLevelTipsState(strA);
         // The tip index (1..3) is stored before callback_Reward runs.
         GameController.inst.tipsIndex = index;
         GameController.inst.callback_Reward();
@@ -667,7 +667,7 @@ public class LevelController : MonoBehaviour
     }
 
     //过场效果 播放当前关卡的剧情片段
-    public void playStoryIndex(int index, Controller m_c1, bool needLock)
+    public void playStoryIndex(int index, Controller m_c1, bool needLock = false)
     {
         // The level is locked while m_c1 shows the clip. With needLock true, it stays locked until
         // unlockLevel is called.

@@ -118,7 +118,7 @@ public class LevelMagicSister : MonoBehaviour
                 {
                     // The camera moves to the right side from the middle, or to the left side from
                     // the right. From any other position it stays where it is.
-                    if (m_LevelController.mSceneType == LevelController.SceneType.InMiddle)
+                    if (m_LevelController.mSceneType == LevelController.SceneType.onMiddle)
                     {
                         m_LevelController.m_UI.m_BtnRight.onClick.Call();
                     }

@@ -1,0 +1,60 @@
+using System;
+using ETModel;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// The start: builds the game's scenes from code, then runs the player from AppEnter.
+/// </summary>
+public static class GameStart
+{
+    public static void Main(string[] args)
+    {
+        RegisterScenes();
+        Player.Run(args, "AppEnter", Console.In);
+    }
+
+    public static void RegisterScenes()
+    {
+        SceneManager.Register("AppEnter", () =>
+        {
+            GameObject kept = new GameObject("AppEnter");
+            kept.AddComponent<soundController>();
+            kept.AddComponent<adController>();
+            kept.AddComponent<umengController>();
+            kept.AddComponent<iapController>();
+            kept.AddComponent<exitController>();
+            kept.AddComponent<loginController>();
+            kept.AddComponent<rateController>();
+            kept.AddComponent<moregameController>();
+            kept.AddComponent<LoadingCanvasController>();
+            new GameObject("AppEnterScene").AddComponent<AppEnterSceneController>();
+        });
+        SceneManager.Register("Main", () => new GameObject("Main").AddComponent<MainSceneController>());
+        registerComic("Help", 10, 0, false);
+        registerComic("ManHua01", 10, 1, false);
+        registerComic("ManHua02", 10, 0, true);
+    }
+
+    /// <summary>
+    /// A comic scene: its canvas, the countdown text and the skip button, hidden until shown.
+    /// </summary>
+    private static void registerComic(string scene, int waitTime, int willGoToLevel, bool musicend)
+    {
+        SceneManager.Register(scene, () =>
+        {
+            GameObject canvas = new GameObject("canvas");
+            manhuaController comic = canvas.AddComponent<manhuaController>();
+            comic.canvas = canvas;
+            comic.spineOBJ = new GameObject("spine");
+            comic.timeBoard = new GameObject("timeBoard").AddComponent<Text>();
+            comic.btnSkip = new GameObject("btnSkip").AddComponent<Button>();
+            comic.btnSkip.onClick.AddListener(comic.callback_skip);
+            comic.btnSkip.gameObject.SetActive(false);
+            comic.waitTime = waitTime;
+            comic.willGoToLevel = willGoToLevel;
+            comic.musicend = musicend;
+        });
+    }
+}

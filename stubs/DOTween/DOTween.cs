@@ -1,0 +1,63 @@
+// Stand-in for DOTween (DG.Tweening): sequences of intervals and callbacks, run on the player's
+// game time. A sequence plays from when it is made, as DOTween's auto-play does.
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace DG.Tweening
+{
+    public delegate void TweenCallback();
+
+    public class Tween
+    {
+        protected readonly float m_startTime = Time.time;
+        protected float m_duration;
+        protected readonly List<Player.Timed> m_timers = new List<Player.Timed>();
+
+        public void Kill()
+        {
+            foreach (Player.Timed t in m_timers) t.Kill();
+        }
+    }
+
+    public class Sequence : Tween
+    {
+        public Sequence AppendInterval(float interval)
+        {
+            m_duration += interval;
+            return this;
+        }
+
+        public Sequence AppendCallback(TweenCallback callback)
+        {
+            m_timers.Add(Player.Schedule(m_startTime + m_duration - Time.time, () => callback()));
+            return this;
+        }
+
+        public Sequence OnComplete(TweenCallback action)
+        {
+            return AppendCallback(action);
+        }
+
+        public Sequence Play() { return this; }
+    }
+
+    public static class DOTween
+    {
+        public static Sequence Sequence() { return new Sequence(); }
+    }
+
+    public static class TweenSettingsExtensions
+    {
+        public static Sequence AppendInterval(Sequence s, float interval) { return s.AppendInterval(interval); }
+        public static Sequence AppendCallback(Sequence s, TweenCallback callback) { return s.AppendCallback(callback); }
+    }
+
+    public static class TweenExtensions
+    {
+        public static T Play<T>(T t) where T : Tween { return t; }
+    }
+}
+
+namespace DG.Tweening.Plugins.Options
+{
+}
