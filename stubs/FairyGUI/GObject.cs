@@ -276,8 +276,6 @@ namespace FairyGUI
                 child.parent = this;
                 child.Setup(c);
                 children.Add(child);
-                string groupName = c.GetAttribute("group");
-                if (groupName != null) child.group = (GGroup)GetChild(groupName);
                 string gear = c.GetAttribute("gear");
                 if (gear != null)
                 {
@@ -292,6 +290,8 @@ namespace FairyGUI
                     button.relatedPageIndex = int.Parse(c.GetAttribute("page"));
                 }
             }
+            foreach (XML c in xml.Elements().Where(e => e.GetAttribute("group") != null))
+                GetChild(c.GetAttribute("name")).group = (GGroup)GetChild(c.GetAttribute("group"));
             foreach (XML t in xml.Elements("transition"))
                 transitions.Add(new Transition(this, t));
         }
