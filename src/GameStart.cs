@@ -35,6 +35,20 @@ public static class GameStart
         registerComic("Help", 10, 0, false);
         registerComic("ManHua01", 10, 1, false);
         registerComic("ManHua02", 10, 0, true);
+        registerLevel<LevelGouLiangSaLe>("Level_01");
+    }
+
+    /// <summary>
+    /// A level scene: LevelController and the level's own class on one object.
+    /// </summary>
+    private static void registerLevel<T>(string scene) where T : MonoBehaviour, new()
+    {
+        SceneManager.Register(scene, () =>
+        {
+            GameObject level = new GameObject(scene);
+            level.AddComponent<LevelController>();
+            level.AddComponent<T>();
+        });
     }
 
     /// <summary>

@@ -361,6 +361,7 @@ namespace FairyGUI
             parent = owner;
             name = xml.GetAttribute("name");
             pageCount = (int)xml.GetAttributeFloat("pages", 2);
+            m_selectedIndex = (int)xml.GetAttributeFloat("selected", 0);
             foreach (XML a in xml.Elements("action"))
                 m_playOnPage[(int)a.GetAttributeFloat("page", 0)] = a.GetAttribute("play");
         }

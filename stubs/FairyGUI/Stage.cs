@@ -105,6 +105,7 @@ namespace FairyGUI
         /// <summary>Presses on path, moves over target and releases there.</summary>
         public void Drag(string path, string targetPath)
         {
+            if (Find(targetPath) == null) throw new ArgumentException("Nothing visible at " + targetPath);
             GObject source = Touch(path);
             if (!source.draggable || !IsTouchable(source)) return;
             bool prevented = source.DispatchEvent("onDragStart", 0);
