@@ -106,6 +106,41 @@ public class MenuTests
     }
 
     [Fact]
+    public void AchievementsShowCountsLockedItemsAndDetails()
+    {
+        GameRun.Start(RuntimePlatform.Android, () =>
+        {
+            Prefs.IsHelpPlayed = true;
+            Prefs.InitState = true;
+            Prefs.LevelsState = "{}";
+            Prefs.AchievementsState = "{\"01_1\":1}";
+            Prefs.AchievementsIsNew = "{\"01_1\":1}";
+        });
+        Player.Wait(5.5f);
+        Assert.NotNull(GameRun.Find("UIMain/RedPointTip"));
+        Player.Execute("click btnAchieve");
+        Player.Wait(0.05f);
+        Assert.Equal("1/20", GameRun.Find("n101").text);
+        Assert.Equal("0/35", GameRun.Find("n83").text);
+        Assert.Equal("1", GameRun.Find("comRedPointTipLeft/lblNum").text);
+
+        Player.Execute("click n68/0");
+        Assert.Equal("?", GameRun.Find("n68/0/wenhao").text);
+        Player.Execute("click UIYesNo/btnYes");
+        Assert.Contains("[AndroidJavaObject] com.unity3d.player.UnityPlayer.currentActivity.request_jili()", GameRun.log);
+
+        Player.Execute("click n100/0");
+        Assert.Equal(DataController.inst.getLocalValue("Level_01"), GameRun.Find("UIAchievementDetail/lblTitle").text);
+        Assert.Equal(GameController.inst.getAchievementsInfo("01_1").Content, GameRun.Find("UIAchievementDetail/txtWinContent").text);
+        Assert.Equal(0, DataController.inst.getAchievementsIsNew("01_1"));
+        Assert.Null(GameRun.Find("comRedPointTipLeft"));
+        Player.Execute("click UIAchievementDetail/btnClose");
+        Player.Execute("click btnReturn");
+        Assert.Null(GameRun.Find("UIAchievement"));
+        Assert.Null(GameRun.Find("UIMain/RedPointTip"));
+    }
+
+    [Fact]
     public void ShopRequestsThePurchaseWhichOnlyPaymentCompletes()
     {
         GameRun.StartAtMain();
