@@ -128,6 +128,9 @@ public class MenuTests
         Assert.Equal("?", GameRun.Find("n68/0/wenhao").text);
         Player.Execute("click UIYesNo/btnYes");
         Assert.Contains("[AndroidJavaObject] com.unity3d.player.UnityPlayer.currentActivity.request_jili()", GameRun.log);
+        adController.instance.callback_jili();
+        Assert.Equal(GameController.inst.getAchievementsInfo("01_-1").Content, GameRun.Find("UIAchievementDetail/txtWinContent").text);
+        Player.Execute("click UIAchievementDetail/btnClose");
 
         Player.Execute("click n100/0");
         Assert.Equal(DataController.inst.getLocalValue("Level_01"), GameRun.Find("UIAchievementDetail/lblTitle").text);
@@ -193,6 +196,12 @@ public class MenuTests
         Assert.Equal("ManHua01", SceneManager.GetActiveScene().name);
         Player.Wait(10.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
+
+        Prefs.IsADRemoved = true;
+        Player.Execute("click btnStory");
+        Player.Execute("click n53/1");
+        Player.Frame();
+        Assert.Equal("ManHua02", SceneManager.GetActiveScene().name);
     }
 
     [Fact]
