@@ -1,6 +1,5 @@
 // Stand-in for DOTween (DG.Tweening): sequences of intervals and callbacks, run on the player's
 // game time. A sequence plays from when it is made, as DOTween's auto-play does.
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace DG.Tweening
@@ -11,12 +10,6 @@ namespace DG.Tweening
     {
         protected readonly float m_startTime = Time.time;
         protected float m_duration;
-        protected readonly List<Player.Timed> m_timers = new List<Player.Timed>();
-
-        public void Kill()
-        {
-            foreach (Player.Timed t in m_timers) t.Kill();
-        }
     }
 
     public class Sequence : Tween
@@ -29,7 +22,7 @@ namespace DG.Tweening
 
         public Sequence AppendCallback(TweenCallback callback)
         {
-            m_timers.Add(Player.Schedule(m_startTime + m_duration - Time.time, () => callback()));
+            Player.Schedule(m_startTime + m_duration - Time.time, () => callback());
             return this;
         }
 

@@ -9,8 +9,6 @@ namespace FairyGUI
     public class EventContext
     {
         public object sender { get; internal set; }
-        public object initiator { get; internal set; }
-        public string type { get; internal set; }
         public object data;
         public bool isDefaultPrevented { get; private set; }
 
@@ -22,7 +20,6 @@ namespace FairyGUI
         readonly EventDispatcher m_owner;
         readonly string m_type;
         readonly List<EventCallback1> m_calls = new List<EventCallback1>();
-        readonly Dictionary<EventCallback0, EventCallback1> m_wrapped = new Dictionary<EventCallback0, EventCallback1>();
 
         internal EventListener(EventDispatcher owner, string type)
         {
@@ -34,19 +31,9 @@ namespace FairyGUI
 
         public void Add(EventCallback1 callback) { m_calls.Add(callback); }
 
-        public void Add(EventCallback0 callback)
-        {
-            EventCallback1 call = context => callback();
-            m_wrapped[callback] = call;
-            m_calls.Add(call);
-        }
+        public void Add(EventCallback0 callback) { m_calls.Add(context => callback()); }
 
         public void Remove(EventCallback1 callback) { m_calls.Remove(callback); }
-
-        public void Remove(EventCallback0 callback)
-        {
-            if (m_wrapped.TryGetValue(callback, out EventCallback1 call)) m_calls.Remove(call);
-        }
 
         public void Clear() { m_calls.Clear(); }
 
@@ -77,13 +64,8 @@ namespace FairyGUI
         /// <summary>Calls the listeners of type; true when one of them prevented the default.</summary>
         public bool DispatchEvent(string type, object data)
         {
-            return DispatchEvent(type, data, this);
-        }
-
-        internal bool DispatchEvent(string type, object data, object initiator)
-        {
             if (!m_listeners.TryGetValue(type, out EventListener l)) return false;
-            EventContext context = new EventContext { sender = this, initiator = initiator, type = type, data = data };
+            EventContext context = new EventContext { sender = this, data = data };
             l.Invoke(context);
             return context.isDefaultPrevented;
         }

@@ -30,7 +30,6 @@ namespace FairyGUI
     public class GObject : EventDispatcher
     {
         public string name = "";
-        public object data;
         public float x, y;
         public float width = 100, height = 100;
         public float scaleX = 1, scaleY = 1;
@@ -96,7 +95,6 @@ namespace FairyGUI
 
         public GComponent asCom { get { return this as GComponent; } }
         public GList asList { get { return this as GList; } }
-        public GButton asButton { get { return this as GButton; } }
 
         public EventListener onClick { get { return Listener("onClick"); } }
         public EventListener onDragStart { get { return Listener("onDragStart"); } }
@@ -124,8 +122,6 @@ namespace FairyGUI
 
         public void RequestFocus() { }
 
-        public void RemoveFromParent() { parent?.RemoveChild(this); }
-
         /// <summary>Moves to end over duration seconds of game time, then calls its OnComplete.</summary>
         public GTweener TweenMove(Vector2 end, float duration)
         {
@@ -138,7 +134,7 @@ namespace FairyGUI
             return tweener;
         }
 
-        public Vector2 LocalToGlobal(Vector2 pt)
+        internal Vector2 LocalToGlobal(Vector2 pt)
         {
             for (GObject o = this; o != null; o = o.parent)
             {
@@ -163,7 +159,7 @@ namespace FairyGUI
         {
             if (isDisposed) return;
             isDisposed = true;
-            RemoveFromParent();
+            parent?.RemoveChild(this);
             RemoveEventListeners();
         }
 
@@ -308,12 +304,6 @@ namespace FairyGUI
             {
                 if (relatedController != null) relatedController.selectedIndex = relatedPageIndex;
             });
-        }
-
-        public string title
-        {
-            get { return text; }
-            set { text = value; }
         }
     }
 

@@ -91,9 +91,9 @@ namespace FairyGUI
             GObject[] chain = Enumerable.Repeat(obj, 1).Concat(Parents(obj)).ToArray();
             foreach (GObject o in chain)
             {
-                o.DispatchEvent("onClick", null, obj);
+                o.DispatchEvent("onClick", null);
                 GList list = o.parent as GList;
-                if (list != null && !o.isDisposed) list.DispatchEvent("onClickItem", o, obj);
+                if (list != null && !o.isDisposed) list.DispatchEvent("onClickItem", o);
             }
         }
 

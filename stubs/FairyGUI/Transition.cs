@@ -12,7 +12,6 @@ namespace FairyGUI
     public class Transition
     {
         public string name;
-        public GComponent owner { get; private set; }
         public bool playing { get; private set; }
         readonly float m_duration;
         readonly Dictionary<string, float> m_labels = new Dictionary<string, float>();
@@ -21,7 +20,6 @@ namespace FairyGUI
 
         internal Transition(GComponent owner, XML xml)
         {
-            this.owner = owner;
             name = xml.GetAttribute("name");
             m_duration = xml.GetAttributeFloat("duration", 0);
             foreach (XML h in xml.Elements("hook"))

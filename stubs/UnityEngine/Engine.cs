@@ -76,10 +76,7 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
-    {
-        public bool enabled = true;
-    }
+    public class Behaviour : Component { }
 
     public class YieldInstruction { }
 
@@ -183,9 +180,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        static System.Random s_random = new System.Random();
-
-        public static void InitState(int seed) { s_random = new System.Random(seed); }
+        static readonly System.Random s_random = new System.Random();
 
         public static int Range(int minInclusive, int maxExclusive)
         {

@@ -25,10 +25,6 @@ namespace UnityEngine
             if (s_file != null) File.WriteAllText(s_file, JsonConvert.SerializeObject(s_values, Formatting.Indented));
         }
 
-        public static void DeleteAll() { s_values.Clear(); }
-
-        public static bool HasKey(string key) { return s_values.ContainsKey(key); }
-
         public static int GetInt(string key, int defaultValue = 0)
         {
             return s_values.TryGetValue(key, out object v) && (v is long || v is int) ? Convert.ToInt32(v) : defaultValue;
