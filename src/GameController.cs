@@ -111,14 +111,13 @@ public class GameController
         return JsonConvert.DeserializeObject<List<Achievements>>(AchievementsJson).First(a => a.Index == index);
     }
 
-    private T showPopup<T>(T popup, GTextField title, GTextField content, string titleKey, string contentText) where T : GComponent
+    private void showPopup(GComponent popup, GTextField title, GTextField content, string titleKey, string contentText)
     {
         popup.SetSize(GRoot.inst.width, GRoot.inst.height);
         popup.x = (GRoot.inst.width - popup.width) / 2;
         title.text = DataController.inst.getLocalValue(titleKey);
         content.text = contentText;
         GRoot.inst.AddChild(popup);
-        return popup;
     }
 
     /// <summary>
