@@ -76,11 +76,17 @@ namespace FairyGUI
             return obj;
         }
 
+        /// <summary>The object and its parents, up to the root.</summary>
+        static GObject[] Chain(GObject obj)
+        {
+            System.Collections.Generic.List<GObject> chain = new System.Collections.Generic.List<GObject>();
+            for (GObject o = obj; o != null; o = o.parent) chain.Add(o);
+            return chain.ToArray();
+        }
+
         static bool IsTouchable(GObject obj)
         {
-            for (GObject o = obj; o != null; o = o.parent)
-                if (!o.touchable) return false;
-            return true;
+            return Chain(obj).All(o => o.touchable);
         }
 
         /// <summary>Its onClick runs and bubbles to the parents; a list reports its clicked item.</summary>
@@ -88,18 +94,12 @@ namespace FairyGUI
         {
             GObject obj = Touch(path);
             if (!IsTouchable(obj)) return;
-            GObject[] chain = Enumerable.Repeat(obj, 1).Concat(Parents(obj)).ToArray();
-            foreach (GObject o in chain)
+            foreach (GObject o in Chain(obj))
             {
                 o.DispatchEvent("onClick", null);
                 GList list = o.parent as GList;
                 if (list != null && !o.isDisposed) list.DispatchEvent("onClickItem", o);
             }
-        }
-
-        static System.Collections.Generic.IEnumerable<GObject> Parents(GObject obj)
-        {
-            for (GObject p = obj.parent; p != null; p = p.parent) yield return p;
         }
 
         /// <summary>Presses on path, moves over target and releases there.</summary>
@@ -111,7 +111,7 @@ namespace FairyGUI
             bool prevented = source.DispatchEvent("onDragStart", 0);
             GObject dragged = prevented ? (DragAndDropManager.inst.dragging ? DragAndDropManager.inst.dragAgent : null) : source;
             if (dragged == null) return;
-            GObject target = Touch(targetPath);
+            Touch(targetPath);
             dragged.position = touchPosition - new Vector2(dragged.width / 2, dragged.height / 2);
             dragged.DispatchEvent("onDragMove", null);
             dragged.DispatchEvent("onDragEnd", null);
