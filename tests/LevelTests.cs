@@ -7,13 +7,19 @@ using Xunit;
 public class LevelTests
 {
     /// <summary>
-    /// From the menu into level 01, its comic already seen.
+    /// From the menu into the level, opened in the saved state, the first comic already seen.
     /// </summary>
-    static void EnterLevel01(RuntimePlatform platform = RuntimePlatform.LinuxPlayer)
+    static void EnterLevel(int level, RuntimePlatform platform = RuntimePlatform.LinuxPlayer)
     {
-        GameRun.Start(platform, () => { Prefs.IsHelpPlayed = true; Prefs.IsStory01Played = true; });
+        GameRun.Start(platform, () =>
+        {
+            Prefs.IsHelpPlayed = true;
+            Prefs.IsStory01Played = true;
+            DataController.inst.InitGame(false);
+            Prefs.LevelsState = Prefs.LevelsState.Replace("\"" + level + "\":4", "\"" + level + "\":0");
+        });
         Player.Wait(5.5f);
-        foreach (string step in new[] { "btnStart", "btnStartChapter1", "glistLevels/0", "glistLevels/0" })
+        foreach (string step in new[] { "btnStart", "btnStartChapter1", "glistLevels/" + (level - 1), "glistLevels/" + (level - 1) })
             Player.Execute("click " + step);
         Player.Wait(0.1f);
     }
@@ -44,7 +50,7 @@ public class LevelTests
     [Fact]
     public void EnteringLevel01ShowsItsNumberOnPause()
     {
-        EnterLevel01();
+        EnterLevel(1);
         Assert.Equal("Level_01", SceneManager.GetActiveScene().name);
         Assert.Equal(1, Page("LevelGouLiangSaLe"));
         Player.Execute("click BtnPause");
@@ -54,7 +60,7 @@ public class LevelTests
     [Fact]
     public void PickedItemsFlyIntoTheBackpack()
     {
-        EnterLevel01();
+        EnterLevel(1);
         Player.Execute("click chabei");
         Assert.Null(GameRun.Find("Content/chabei"));
         Assert.Null(GameRun.Find("BackPack/chabei"));
@@ -66,7 +72,7 @@ public class LevelTests
     [Fact]
     public void RefusedDropsComeBackAndTheTrashAsksFirst()
     {
-        EnterLevel01();
+        EnterLevel(1);
         Player.Execute("click chabei");
         Player.Execute("click saoba");
         Player.Wait(1);
@@ -90,7 +96,7 @@ public class LevelTests
     [Fact]
     public void ViewButtonsStopAtTheEdges()
     {
-        EnterLevel01();
+        EnterLevel(1);
         Player.Execute("click BtnLeft");
         Assert.Equal(0, Page("LevelGouLiangSaLe"));
         Assert.Null(GameRun.Find("BtnLeft"));
@@ -106,7 +112,7 @@ public class LevelTests
     [Fact]
     public void PauseClosesGoesBackOrRestarts()
     {
-        EnterLevel01();
+        EnterLevel(1);
         Player.Execute("click BtnPause");
         Player.Execute("click UIPause/btnClose");
         Assert.Null(GameRun.Find("UIPause"));
@@ -126,7 +132,7 @@ public class LevelTests
     [Fact]
     public void TipsUnlockOneAfterAnother()
     {
-        EnterLevel01();
+        EnterLevel(1);
         Player.Execute("click BtnQuestion");
         Player.Execute("click btnTip02");
         Assert.Null(GameRun.Find("UIYes"));
@@ -145,7 +151,7 @@ public class LevelTests
     [Fact]
     public void SweepingTheSpillWinsAndOpensLevel02()
     {
-        EnterLevel01();
+        EnterLevel(1);
         SpillTheFood();
         Player.Execute("drag saoba gouliangdishang");
         Player.Wait(2.9f);
@@ -172,7 +178,7 @@ public class LevelTests
     [Fact]
     public void ComingBackToTheSpillLosesAndOffersTips()
     {
-        EnterLevel01(RuntimePlatform.Android);
+        EnterLevel(1, RuntimePlatform.Android);
         SpillTheFood();
         Player.Execute("click BtnRight");
         Player.Execute("click BtnLeft");
