@@ -166,6 +166,7 @@ public class MenuTests
         GameRun.StartAtMain();
         Player.Execute("click btnSetting");
         Assert.Equal(100, ((GSlider)GameRun.Find("sliderYinLiang")).value);
+        Assert.Null(GameRun.Find("UISeting/btnExchange"));
         Player.Execute("slide sliderYinLiang 40");
         Assert.Equal(0.4f, soundController.instance.bgmSound.volume, 3);
         Player.Execute("click btnYinsi");
