@@ -197,4 +197,26 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    [Fact]
+    public void FindingTheSixHuskiesWinsLevel04()
+    {
+        EnterLevel(4, RuntimePlatform.Android);
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Assert.Equal(2, GameRun.log.Count(l => l.EndsWith("currentActivity.request_intel2()")));
+        foreach (string dog in new[] { "n457", "n508", "n579", "n591", "n617", "n19" })
+            Player.Execute("click " + dog);
+        Assert.Equal("6/6", GameRun.Find("UI2/n17").text);
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("04_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void RunningOutOfTimeLosesLevel04()
+    {
+        EnterLevel(4);
+        Player.Wait(24);
+        Assert.Equal(GameController.inst.getAchievementsInfo("04_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
