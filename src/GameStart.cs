@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelFindPicture>("Level_04");
+        registerLevel<LevelMagicSister>("Level_05");
     }
 
     /// <summary>

@@ -219,4 +219,34 @@ public class LevelTests
         Player.Wait(24);
         Assert.Equal(GameController.inst.getAchievementsInfo("04_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    /// <summary>
+    /// Moves three eggs to the table and waits until the trick is over.
+    /// </summary>
+    static void MagicSisterTrick()
+    {
+        foreach (string egg in new[] { "n_101", "n_102", "n_103" })
+            Player.Execute("click " + egg);
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void TheEggLeftInPlaceWinsLevel05()
+    {
+        EnterLevel(5);
+        MagicSisterTrick();
+        Player.Execute("click n_104");
+        Player.Wait(4.6f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("05_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void AnEggOnTheTableLosesLevel05()
+    {
+        EnterLevel(5);
+        MagicSisterTrick();
+        Player.Execute("click n_106");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("05_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
