@@ -197,4 +197,56 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    [Fact]
+    public void FindingTheSixHuskiesWinsLevel04()
+    {
+        EnterLevel(4, RuntimePlatform.Android);
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Assert.Equal(2, GameRun.log.Count(l => l.EndsWith("currentActivity.request_intel2()")));
+        foreach (string dog in new[] { "n457", "n508", "n579", "n591", "n617", "n19" })
+            Player.Execute("click " + dog);
+        Assert.Equal("6/6", GameRun.Find("UI2/n17").text);
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("04_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void RunningOutOfTimeLosesLevel04()
+    {
+        EnterLevel(4);
+        Player.Wait(24);
+        Assert.Equal(GameController.inst.getAchievementsInfo("04_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    /// <summary>
+    /// Moves three eggs to the table and waits until the trick is over.
+    /// </summary>
+    static void MagicSisterTrick()
+    {
+        foreach (string egg in new[] { "n_101", "n_102", "n_103" })
+            Player.Execute("click " + egg);
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void TheEggLeftInPlaceWinsLevel05()
+    {
+        EnterLevel(5);
+        MagicSisterTrick();
+        Player.Execute("click n_104");
+        Player.Wait(4.6f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("05_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void AnEggOnTheTableLosesLevel05()
+    {
+        EnterLevel(5);
+        MagicSisterTrick();
+        Player.Execute("click n_106");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("05_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
