@@ -197,4 +197,35 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    [Fact]
+    public void FillingTheSafeAndGivingTheHamWinsLevel06()
+    {
+        EnterLevel(6);
+        foreach (string item in new[] { "bingxiangup", "itemYuan", "yigui", "itemFang", "itemSanJiao", "itemDuoBian02" })
+            Player.Execute("click " + item);
+        foreach (string shape in new[] { "itemYuan", "itemFang", "itemSanJiao", "itemDuoBian02" })
+        {
+            Player.Wait(1);
+            Player.Execute("drag " + shape + " baoxiangui");
+        }
+        Player.Execute("click chatou");
+        Player.Execute("click baoxiangui");
+        Player.Execute("click huotui");
+        Player.Wait(1);
+        Player.Execute("drag huotui dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("06_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void FeedingTheDogThePolygonLosesLevel06()
+    {
+        EnterLevel(6);
+        Player.Execute("click itemDuoBian02");
+        Player.Wait(1);
+        Player.Execute("drag itemDuoBian02 dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("06_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
