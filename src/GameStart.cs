@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelJiHeJiGuan>("Level_06");
+        registerLevel<LevelLaoShuJia>("Level_07");
     }
 
     /// <summary>

@@ -228,4 +228,32 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("06_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    [Fact]
+    public void FeedingTheDogTheShrinkingMushroomWinsLevel07()
+    {
+        EnterLevel(7);
+        Player.Execute("click suoxiaogu");
+        Player.Wait(1);
+        Player.Execute("drag suoxiaogu dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("07_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void PokingTheMouseHoleOrFeedingThePoisonMushroomLosesLevel07()
+    {
+        EnterLevel(7);
+        Player.Execute("click laoshudong");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("07_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(7);
+        Player.Execute("click bingxiangdown");
+        Player.Execute("click dumogu");
+        Player.Wait(1);
+        Player.Execute("drag dumogu dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("07_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
