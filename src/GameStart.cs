@@ -38,6 +38,8 @@ public static class GameStart
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelFindPicture>("Level_04");
         registerLevel<LevelMagicSister>("Level_05");
+        registerLevel<LevelJiHeJiGuan>("Level_06");
+        registerLevel<LevelLaoShuJia>("Level_07");
     }
 
     /// <summary>

@@ -248,5 +248,61 @@ public class LevelTests
         Player.Execute("click n_106");
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("05_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    public void FillingTheSafeAndGivingTheHamWinsLevel06()
+    {
+        EnterLevel(6);
+        foreach (string item in new[] { "bingxiangup", "itemYuan", "yigui", "itemFang", "itemSanJiao", "itemDuoBian02" })
+            Player.Execute("click " + item);
+        foreach (string shape in new[] { "itemYuan", "itemFang", "itemSanJiao", "itemDuoBian02" })
+        {
+            Player.Wait(1);
+            Player.Execute("drag " + shape + " baoxiangui");
+        }
+        Player.Execute("click chatou");
+        Player.Execute("click baoxiangui");
+        Player.Execute("click huotui");
+        Player.Wait(1);
+        Player.Execute("drag huotui dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("06_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void FeedingTheDogThePolygonLosesLevel06()
+    {
+        EnterLevel(6);
+        Player.Execute("click itemDuoBian02");
+        Player.Wait(1);
+        Player.Execute("drag itemDuoBian02 dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("06_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    [Fact]
+    public void FeedingTheDogTheShrinkingMushroomWinsLevel07()
+    {
+        EnterLevel(7);
+        Player.Execute("click suoxiaogu");
+        Player.Wait(1);
+        Player.Execute("drag suoxiaogu dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("07_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void PokingTheMouseHoleOrFeedingThePoisonMushroomLosesLevel07()
+    {
+        EnterLevel(7);
+        Player.Execute("click laoshudong");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("07_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(7);
+        Player.Execute("click bingxiangdown");
+        Player.Execute("click dumogu");
+        Player.Wait(1);
+        Player.Execute("drag dumogu dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("07_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
 }
