@@ -248,6 +248,9 @@ public class LevelTests
         Player.Execute("click n_106");
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("05_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    [Fact]
     public void FillingTheSafeAndGivingTheHamWinsLevel06()
     {
         EnterLevel(6);
