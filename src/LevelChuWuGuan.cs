@@ -74,6 +74,7 @@ public class LevelChuWuGuan : MonoBehaviour
         m_UI_LevelCurrent.m_Content.m_guizi.onOpen = onOpenguizi;
 
         m_UI_LevelCurrent.m_Content.m_yigui.isOnDropOn = false;
+        m_UI_LevelCurrent.m_Content.m_yigui.isNeedClose = true;
         m_UI_LevelCurrent.m_Content.m_yigui.stateBangding();
         m_UI_LevelCurrent.m_Content.m_yigui.onOpen = onOpenyigui;
 

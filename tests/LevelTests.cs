@@ -197,4 +197,49 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    /// <summary>
+    /// Level 08: takes the waters from the fridge, the wardrobe and the cabinet and gives all
+    /// three to the dog, which then pees.
+    /// </summary>
+    static void ChuWuGuanWatersToTheDog()
+    {
+        foreach (string step in new[] { "bingxiangdown", "water01", "yigui", "water02", "guizi", "water03" })
+            Player.Execute("click " + step);
+        Player.Wait(1);
+        foreach (string water in new[] { "water01", "water02", "water03" })
+        {
+            Player.Execute("drag " + water + " dogidle");
+            Player.Wait(1);
+        }
+    }
+
+    [Fact]
+    public void MoppingThePeeBeforeOpeningTheJarWinsLevel08()
+    {
+        EnterLevel(8);
+        ChuWuGuanWatersToTheDog();
+        Player.Execute("click tuoba");
+        Player.Wait(1);
+        Player.Execute("drag tuoba gouniao");
+        Player.Wait(2.1f);
+        Player.Execute("click chuwuguan");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("08_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void OpeningTheJarTooEarlyOrOverThePeeLosesLevel08()
+    {
+        EnterLevel(8);
+        Player.Execute("click chuwuguan");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("08_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(8);
+        ChuWuGuanWatersToTheDog();
+        Player.Execute("click chuwuguan");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("08_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
