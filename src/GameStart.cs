@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelChuWuGuan>("Level_08");
+        registerLevel<LevelMaJiangGou>("Level_09");
     }
 
     /// <summary>

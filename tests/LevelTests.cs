@@ -242,4 +242,40 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("08_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    /// <summary>
+    /// Level 09: takes the mahjong tile and gives it to the dog.
+    /// </summary>
+    static void MaJiangGouTileToTheDog()
+    {
+        Player.Execute("click majiangsitong");
+        Player.Wait(1);
+        Player.Execute("drag majiangsitong dogidle");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void TappingTheBoyOnceThenTheTileWinsLevel09()
+    {
+        EnterLevel(9);
+        Player.Execute("click boyqiangqiangstand");
+        Player.Wait(1.1f);
+        MaJiangGouTileToTheDog();
+        Assert.Equal(GameController.inst.getAchievementsInfo("09_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void TheTileTooEarlyOrTwoTapsLoseLevel09()
+    {
+        EnterLevel(9);
+        Player.Execute("click boyqiangqiangstand");
+        Player.Wait(1.1f);
+        Player.Execute("click boyqiangqiangstand");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("09_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(9);
+        MaJiangGouTileToTheDog();
+        Assert.Equal(GameController.inst.getAchievementsInfo("09_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
