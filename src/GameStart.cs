@@ -40,6 +40,8 @@ public static class GameStart
         registerLevel<LevelMagicSister>("Level_05");
         registerLevel<LevelJiHeJiGuan>("Level_06");
         registerLevel<LevelLaoShuJia>("Level_07");
+        registerLevel<LevelChuWuGuan>("Level_08");
+        registerLevel<LevelMaJiangGou>("Level_09");
     }
 
     /// <summary>

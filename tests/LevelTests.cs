@@ -308,4 +308,85 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("07_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    /// <summary>
+    /// Level 08: takes the waters from the fridge, the wardrobe and the cabinet and gives all
+    /// three to the dog, which then pees.
+    /// </summary>
+    static void ChuWuGuanWatersToTheDog()
+    {
+        foreach (string step in new[] { "bingxiangdown", "water01", "yigui", "water02", "guizi", "water03" })
+            Player.Execute("click " + step);
+        Player.Wait(1);
+        foreach (string water in new[] { "water01", "water02", "water03" })
+        {
+            Player.Execute("drag " + water + " dogidle");
+            Player.Wait(1);
+        }
+    }
+
+    [Fact]
+    public void MoppingThePeeBeforeOpeningTheJarWinsLevel08()
+    {
+        EnterLevel(8);
+        ChuWuGuanWatersToTheDog();
+        Player.Execute("click tuoba");
+        Player.Wait(1);
+        Player.Execute("drag tuoba gouniao");
+        Player.Wait(2.1f);
+        Player.Execute("click chuwuguan");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("08_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void OpeningTheJarTooEarlyOrOverThePeeLosesLevel08()
+    {
+        EnterLevel(8);
+        Player.Execute("click chuwuguan");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("08_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(8);
+        ChuWuGuanWatersToTheDog();
+        Player.Execute("click chuwuguan");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("08_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    /// <summary>
+    /// Level 09: takes the mahjong tile and gives it to the dog.
+    /// </summary>
+    static void MaJiangGouTileToTheDog()
+    {
+        Player.Execute("click majiangsitong");
+        Player.Wait(1);
+        Player.Execute("drag majiangsitong dogidle");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void TappingTheBoyOnceThenTheTileWinsLevel09()
+    {
+        EnterLevel(9);
+        Player.Execute("click boyqiangqiangstand");
+        Player.Wait(1.1f);
+        MaJiangGouTileToTheDog();
+        Assert.Equal(GameController.inst.getAchievementsInfo("09_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void TheTileTooEarlyOrTwoTapsLoseLevel09()
+    {
+        EnterLevel(9);
+        Player.Execute("click boyqiangqiangstand");
+        Player.Wait(1.1f);
+        Player.Execute("click boyqiangqiangstand");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("09_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(9);
+        MaJiangGouTileToTheDog();
+        Assert.Equal(GameController.inst.getAchievementsInfo("09_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
