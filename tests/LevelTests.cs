@@ -197,4 +197,51 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    /// <summary>
+    /// Gives the boy the drone controller and the battery; the drone takes off.
+    /// </summary>
+    static void FlyTheWuRenJi()
+    {
+        Player.Execute("click wurenjiyaokong");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/wurenjiyaokong boystand");
+        Player.Wait(1);
+        Player.Execute("click dianchi");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/dianchi boyWithWuRenJiYaokong");
+    }
+
+    [Fact]
+    public void LandingTheDroneOnItsPadBringsTheKeyAndWinsLevel10()
+    {
+        EnterLevel(10);
+        Player.Execute("click guizi");
+        Player.Execute("click yaokongqi");
+        Player.Execute("click chatou");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/yaokongqi dianshiji");
+        Player.Wait(1);
+        // The landing pad, by index: the pad in the scene shows an image of the same name above it.
+        Player.Execute("click Content/22");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/tingjiping tingjipingInScene");
+        Player.Wait(1);
+        FlyTheWuRenJi();
+        Player.Wait(1);
+        Player.Execute("click yaoshi");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/yaoshi mamafindyaoshi");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("10_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void TheDroneWithoutItsPadCrashesAndLosesLevel10()
+    {
+        EnterLevel(10);
+        FlyTheWuRenJi();
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("10_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
