@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelWuRenJi>("Level_10");
+        registerLevel<LevelZiHuaXiang>("Level_11");
     }
 
     /// <summary>

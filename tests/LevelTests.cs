@@ -244,4 +244,54 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("10_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    /// <summary>
+    /// Tapes the easel, gives Sister the milk tea, dips her brush in the paint POT and draws with
+    /// the PEN on the easel.
+    /// </summary>
+    static void PaintTheZiHuaXiang(string pot, string pen)
+    {
+        Player.Execute("click guizi");
+        // The tape, by index: the tape animation holds an image of the same name above it.
+        Player.Execute("click Content/12");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/jiaodai huajiabroken");
+        Player.Wait(1);
+        Player.Execute("click naicha");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/naicha jiejie");
+        Player.Wait(1);
+        Player.Execute("click colorpen");
+        Player.Wait(1);
+        Player.Execute("drag BackPack/colorpen " + pot);
+        Player.Wait(1);
+        Player.Execute("click " + pen);
+        Player.Wait(1);
+        Player.Execute("drag BackPack/" + pen + " huajiafixed");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void PaintingInBlueOnTheFixedEaselWinsLevel11()
+    {
+        EnterLevel(11);
+        PaintTheZiHuaXiang("yanliaolanse", "colorpenblue");
+        Assert.Equal(GameController.inst.getAchievementsInfo("11_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void WrongPaintOrSisterKeepingHerBrushLosesLevel11()
+    {
+        EnterLevel(11);
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(11);
+        PaintTheZiHuaXiang("yanliaoheise", "colorpenblack");
+        Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(11);
+        PaintTheZiHuaXiang("yanliaofense", "colorpenfense");
+        Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
