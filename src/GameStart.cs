@@ -42,6 +42,8 @@ public static class GameStart
         registerLevel<LevelLaoShuJia>("Level_07");
         registerLevel<LevelChuWuGuan>("Level_08");
         registerLevel<LevelMaJiangGou>("Level_09");
+        registerLevel<LevelWuRenJi>("Level_10");
+        registerLevel<LevelZiHuaXiang>("Level_11");
     }
 
     /// <summary>
