@@ -197,4 +197,66 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    /// <summary>
+    /// Opens the cabinet and takes the scissors.
+    /// </summary>
+    static void TakeTheScissorsLiuYiLiu()
+    {
+        Player.Execute("click guizi");
+        Player.Execute("click jiandao");
+        Player.Wait(0.6f);
+    }
+
+    [Fact]
+    public void LeashingTheDogWinsLevel02()
+    {
+        EnterLevel(2);
+        Player.Execute("click naicha");
+        Player.Wait(0.6f);
+        Player.Execute("drag naicha jiejie");
+        TakeTheScissorsLiuYiLiu();
+        Player.Execute("drag jiandao guagou");
+        Player.Wait(0.6f);
+        Player.Execute("drag shengzi shengziwithxiangquan");
+        Player.Wait(0.6f);
+        Player.Execute("click shengziwithxiangquan");
+        Player.Wait(0.6f);
+        Player.Execute("drag shengziwithxiangquan dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("02_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void TheDoorOrTheScissorsOnClothesOrDogLoseLevel02()
+    {
+        EnterLevel(2);
+        Player.Execute("click door");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("02_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(2);
+        TakeTheScissorsLiuYiLiu();
+        Player.Execute("drag jiandao yigui");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("02_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(2);
+        TakeTheScissorsLiuYiLiu();
+        Player.Execute("drag jiandao dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("02_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    [Fact]
+    public void AFifthItemStaysInTheSceneOfLevel02()
+    {
+        EnterLevel(2);
+        foreach (string item in new[] { "naicha", "qunzi01", "qunzi02", "qunzi03", "niuzaiku" })
+            Player.Execute("click " + item);
+        Assert.Equal(DataController.inst.getLocalValue("ItemsMoreThanFour"), GameRun.Find("UIYes/lblContent").text);
+        Player.Wait(0.6f);
+        Assert.Equal(new[] { "naicha", "qunzi01", "qunzi02", "qunzi03" }, BackPack());
+        Assert.NotNull(GameRun.Find("Content/niuzaiku"));
+    }
 }
