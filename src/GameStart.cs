@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelLiuYiLiu>("Level_02");
+        registerLevel<LevelBingXiangCangGou>("Level_03");
     }
 
     /// <summary>

@@ -259,4 +259,39 @@ public class LevelTests
         Assert.Equal(new[] { "naicha", "qunzi01", "qunzi02", "qunzi03" }, BackPack());
         Assert.NotNull(GameRun.Find("Content/niuzaiku"));
     }
+
+    /// <summary>
+    /// Puts the sausage from the fridge in the microwave, closes it, plugs in the microwave's socket
+    /// (Content/9; the fridge has a socket of the same name), taps the clock and opens the microwave.
+    /// </summary>
+    static void HeatTheSausageBingXiangCangGou(int taps)
+    {
+        Player.Execute("click bingxiangdown");
+        Player.Execute("click huotuichang");
+        Player.Wait(0.6f);
+        Player.Execute("drag huotuichang weibolu");
+        Player.Wait(0.6f);
+        Player.Execute("click weibolu");
+        Player.Execute("click Content/9");
+        for (int i = 0; i < taps; i++)
+            Player.Execute("click clock");
+        Player.Execute("click weibolu");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void ThreeClockTapsWinLevel03()
+    {
+        EnterLevel(3);
+        HeatTheSausageBingXiangCangGou(3);
+        Assert.Equal(GameController.inst.getAchievementsInfo("03_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void FourClockTapsLoseLevel03()
+    {
+        EnterLevel(3);
+        HeatTheSausageBingXiangCangGou(4);
+        Assert.Equal(GameController.inst.getAchievementsInfo("03_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
