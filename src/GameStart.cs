@@ -44,6 +44,8 @@ public static class GameStart
         registerLevel<LevelMaJiangGou>("Level_09");
         registerLevel<LevelWuRenJi>("Level_10");
         registerLevel<LevelZiHuaXiang>("Level_11");
+        registerLevel<LevelLiuYiLiu>("Level_02");
+        registerLevel<LevelBingXiangCangGou>("Level_03");
     }
 
     /// <summary>
