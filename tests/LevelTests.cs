@@ -197,4 +197,40 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    static void GiveTheChickenToTheDog15()
+    {
+        Player.Execute("click canjiaoji");
+        Player.Wait(1);
+        Player.Execute("drag canjiaoji dogidle");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void EarphonesForSisterWinLevel15()
+    {
+        EnterLevel(15);
+        Player.Execute("click bear");
+        Player.Wait(1);
+        Player.Execute("drag erji jiejie_xuexi");
+        Player.Wait(1);
+        GiveTheChickenToTheDog15();
+        Assert.Equal(GameController.inst.getAchievementsInfo("15_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void CameraOrNoisyChickenLoseLevel15()
+    {
+        EnterLevel(15);
+        Player.Execute("click guizi");
+        Player.Execute("click xiangji");
+        Player.Wait(1);
+        Player.Execute("drag xiangji jiejie_xuexi");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("15_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(15);
+        GiveTheChickenToTheDog15();
+        Assert.Equal(GameController.inst.getAchievementsInfo("15_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
