@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelCanJiaoJi>("Level_15");
+        registerLevel<LevelTianQiYuGao>("Level_16");
     }
 
     /// <summary>

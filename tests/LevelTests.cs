@@ -233,4 +233,54 @@ public class LevelTests
         GiveTheChickenToTheDog15();
         Assert.Equal(GameController.inst.getAchievementsInfo("15_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    /// <summary>
+    /// Feeds the dog the shrinking mushroom, takes the remote, plugs in the TV, uses the remote on
+    /// it that many times and goes to the left view.
+    /// </summary>
+    static void TuneTheTVAndGoLeft16(int times)
+    {
+        Player.Execute("click suoxiaogu");
+        Player.Wait(1);
+        Player.Execute("drag suoxiaogu dogidle");
+        Player.Wait(1);
+        Player.Execute("click yaokongqi");
+        Player.Wait(1);
+        Player.Execute("click chatou");
+        for (int i = 0; i < times; i++)
+        {
+            Player.Execute("drag yaokongqi dianshiji");
+            Player.Wait(1);
+        }
+        Player.Execute("click BtnLeft");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void WeatherForecastOnTheThirdChannelWinsLevel16()
+    {
+        EnterLevel(16);
+        TuneTheTVAndGoLeft16(3);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void WrongChannelsOrThePoisonousMushroomLoseLevel16()
+    {
+        EnterLevel(16);
+        TuneTheTVAndGoLeft16(1);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(16);
+        TuneTheTVAndGoLeft16(2);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(16);
+        Player.Execute("click guizi");
+        Player.Execute("click dumogu");
+        Player.Wait(1);
+        Player.Execute("drag dumogu dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
