@@ -38,6 +38,7 @@ public static class GameStart
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelCanJiaoJi>("Level_15");
         registerLevel<LevelTianQiYuGao>("Level_16");
+        registerLevel<LevelKouXiangTang>("Level_17");
     }
 
     /// <summary>

@@ -283,4 +283,33 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("16_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    static void GiveTheGumToTheBoy17()
+    {
+        Player.Execute("click guizi");
+        Player.Execute("click kouxiangtang");
+        Player.Wait(1);
+        Player.Execute("drag kouxiangtang boysitonshafa");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void BagInTheBinBeforeTheGumWinsLevel17()
+    {
+        EnterLevel(17);
+        Player.Execute("click suliaodai");
+        Player.Wait(1);
+        Player.Execute("drag suliaodai lajitong");
+        Player.Wait(1);
+        GiveTheGumToTheBoy17();
+        Assert.Equal(GameController.inst.getAchievementsInfo("17_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void GumWithoutTheBagLosesLevel17()
+    {
+        EnterLevel(17);
+        GiveTheGumToTheBoy17();
+        Assert.Equal(GameController.inst.getAchievementsInfo("17_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
