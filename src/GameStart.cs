@@ -46,6 +46,9 @@ public static class GameStart
         registerLevel<LevelZiHuaXiang>("Level_11");
         registerLevel<LevelLiuYiLiu>("Level_02");
         registerLevel<LevelBingXiangCangGou>("Level_03");
+        registerLevel<LevelCanJiaoJi>("Level_15");
+        registerLevel<LevelTianQiYuGao>("Level_16");
+        registerLevel<LevelKouXiangTang>("Level_17");
     }
 
     /// <summary>

@@ -583,4 +583,119 @@ public class LevelTests
         PaintTheZiHuaXiang("yanliaofense", "colorpenfense");
         Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    static void GiveTheChickenToTheDog15()
+    {
+        Player.Execute("click canjiaoji");
+        Player.Wait(1);
+        Player.Execute("drag canjiaoji dogidle");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void EarphonesForSisterWinLevel15()
+    {
+        EnterLevel(15);
+        Player.Execute("click bear");
+        Player.Wait(1);
+        Player.Execute("drag erji jiejie_xuexi");
+        Player.Wait(1);
+        GiveTheChickenToTheDog15();
+        Assert.Equal(GameController.inst.getAchievementsInfo("15_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void CameraOrNoisyChickenLoseLevel15()
+    {
+        EnterLevel(15);
+        Player.Execute("click guizi");
+        Player.Execute("click xiangji");
+        Player.Wait(1);
+        Player.Execute("drag xiangji jiejie_xuexi");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("15_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(15);
+        GiveTheChickenToTheDog15();
+        Assert.Equal(GameController.inst.getAchievementsInfo("15_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    /// <summary>
+    /// Feeds the dog the shrinking mushroom, takes the remote, plugs in the TV, uses the remote on
+    /// it that many times and goes to the left view.
+    /// </summary>
+    static void TuneTheTVAndGoLeft16(int times)
+    {
+        Player.Execute("click suoxiaogu");
+        Player.Wait(1);
+        Player.Execute("drag suoxiaogu dogidle");
+        Player.Wait(1);
+        Player.Execute("click yaokongqi");
+        Player.Wait(1);
+        Player.Execute("click chatou");
+        for (int i = 0; i < times; i++)
+        {
+            Player.Execute("drag yaokongqi dianshiji");
+            Player.Wait(1);
+        }
+        Player.Execute("click BtnLeft");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void WeatherForecastOnTheThirdChannelWinsLevel16()
+    {
+        EnterLevel(16);
+        TuneTheTVAndGoLeft16(3);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void WrongChannelsOrThePoisonousMushroomLoseLevel16()
+    {
+        EnterLevel(16);
+        TuneTheTVAndGoLeft16(1);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(16);
+        TuneTheTVAndGoLeft16(2);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+
+        EnterLevel(16);
+        Player.Execute("click guizi");
+        Player.Execute("click dumogu");
+        Player.Wait(1);
+        Player.Execute("drag dumogu dogidle");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("16_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    static void GiveTheGumToTheBoy17()
+    {
+        Player.Execute("click guizi");
+        Player.Execute("click kouxiangtang");
+        Player.Wait(1);
+        Player.Execute("drag kouxiangtang boysitonshafa");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void BagInTheBinBeforeTheGumWinsLevel17()
+    {
+        EnterLevel(17);
+        Player.Execute("click suliaodai");
+        Player.Wait(1);
+        Player.Execute("drag suliaodai lajitong");
+        Player.Wait(1);
+        GiveTheGumToTheBoy17();
+        Assert.Equal(GameController.inst.getAchievementsInfo("17_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void GumWithoutTheBagLosesLevel17()
+    {
+        EnterLevel(17);
+        GiveTheGumToTheBoy17();
+        Assert.Equal(GameController.inst.getAchievementsInfo("17_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
