@@ -197,4 +197,43 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    /// <summary>
+    /// Picks the item up and gives it to the standing boy of level 12, then waits out the ending.
+    /// </summary>
+    static void GiveTheBoyLevel12(string item)
+    {
+        Player.Execute("click " + item);
+        Player.Wait(1);
+        Player.Execute("drag " + item + " boystand");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void Level12MaskForSisterThenShoeMoneyWins()
+    {
+        EnterLevel(12);
+        Player.Execute("click guizi");
+        Player.Execute("click kouzhao");
+        Player.Wait(1);
+        Player.Execute("drag kouzhao jiejiesitidle");
+        Player.Wait(1);
+        GiveTheBoyLevel12("xieziWithMoney");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void Level12LipstickShoeMoneyOrFakeMoneyLose()
+    {
+        EnterLevel(12);
+        GiveTheBoyLevel12("kouhong");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(12);
+        GiveTheBoyLevel12("xieziWithMoney");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(12);
+        GiveTheBoyLevel12("qiantiao");
+        GiveTheBoyLevel12("moneyfake");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
