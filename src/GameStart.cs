@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelQianTiao>("Level_12");
+        registerLevel<LevelZhenTou>("Level_13");
     }
 
     /// <summary>

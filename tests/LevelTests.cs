@@ -236,4 +236,27 @@ public class LevelTests
         GiveTheBoyLevel12("moneyfake");
         Assert.Equal(GameController.inst.getAchievementsInfo("12_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    [Fact]
+    public void Level13SewingTheBittenPillowAfterTheLeftViewWins()
+    {
+        EnterLevel(13);
+        Player.Execute("click zhenxianbao");
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Player.Wait(1);
+        Player.Execute("drag zhenxianbao zennoriaBroken");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("13_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void Level13BackFromTheRightAfterTheBiteLoses()
+    {
+        EnterLevel(13);
+        Player.Execute("click BtnRight");
+        Player.Execute("click BtnLeft");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("13_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
