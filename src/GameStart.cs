@@ -38,6 +38,7 @@ public static class GameStart
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelQianTiao>("Level_12");
         registerLevel<LevelZhenTou>("Level_13");
+        registerLevel<LevelZhenXianBao>("Level_14");
     }
 
     /// <summary>

@@ -259,4 +259,30 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("13_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    [Fact]
+    public void Level14KitFromTheTvPatchesTheHoleAndWins()
+    {
+        EnterLevel(14);
+        foreach (string step in new[] { "click saoba", "click naicha", "wait 1", "drag saoba yaokongqi", "wait 1",
+            "click yaokongqi", "click chatou", "wait 1", "drag yaokongqi dianshiji", "click zhenxianbao", "wait 1",
+            "click BtnRight", "drag naicha jiejie", "wait 1", "click BtnLeft", "drag zhenxianbao brokenhole", "wait 3.1" })
+            Player.Execute(step);
+        Assert.Equal(GameController.inst.getAchievementsInfo("14_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void Level14MomOrSisterFindsTheMessAndLoses()
+    {
+        EnterLevel(14);
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("14_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(14);
+        Player.Execute("click BtnRight");
+        Player.Execute("click BtnLeft");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("14_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
