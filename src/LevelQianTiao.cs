@@ -112,7 +112,7 @@ public class LevelQianTiao : MonoBehaviour
         if (obj1 == "qiantiao" && !m_UI_LevelCurrent.m_Content.m_moneyfake.visible)
         {
             m_UI_LevelCurrent.m_Content.m_moneyfake.visible = true;
-            m_LevelController.playStoryIndex(1, m_UI_LevelCurrent.m_Content.m_c1);
+            m_LevelController.playStoryIndex(1, m_UI_LevelCurrent.m_Content.m_c1, true);
             // Input stays locked for 1.25 s while the scene plays, and the fake money becomes
             // pickable only afterwards, so it cannot be grabbed mid-animation.
             m_LevelController.lockLevel();
