@@ -49,6 +49,9 @@ public static class GameStart
         registerLevel<LevelCanJiaoJi>("Level_15");
         registerLevel<LevelTianQiYuGao>("Level_16");
         registerLevel<LevelKouXiangTang>("Level_17");
+        registerLevel<LevelQianTiao>("Level_12");
+        registerLevel<LevelZhenTou>("Level_13");
+        registerLevel<LevelZhenXianBao>("Level_14");
     }
 
     /// <summary>
