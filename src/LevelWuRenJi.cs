@@ -140,10 +140,9 @@ public class LevelWuRenJi : MonoBehaviour
             // The TV needs the plug on; otherwise the remote drop is ignored.
             if (m_UI_LevelCurrent.m_Content.m_chatou.mChaTouState == UI_chatou.ChaTouState.Off) return;
             m_UI_LevelCurrent.m_Content.m_dianshiji.trunOn();
-            // Dropping the remote can repeat; the click handler is removed first, so the headset
-            // keeps one.
+            // Dropping the remote can repeat; the same click handler is added only once, so the
+            // headset keeps one.
             m_UI_LevelCurrent.m_Content.m_tingjiping.visible = true;
-            m_UI_LevelCurrent.m_Content.m_tingjiping.onClick.Remove(m_OnClickedCanPickedUp);
             m_UI_LevelCurrent.m_Content.m_tingjiping.onClick.Add(m_OnClickedCanPickedUp);
 
 

@@ -509,11 +509,15 @@ public class LevelTests
         Player.Execute("click yaokongqi");
         Player.Execute("click chatou");
         Player.Wait(1);
+        // Each drop on the TV gives the remote back and shows the landing pad again.
+        Player.Execute("drag BackPack/yaokongqi dianshiji");
+        Player.Wait(1);
         Player.Execute("drag BackPack/yaokongqi dianshiji");
         Player.Wait(1);
         // The landing pad, by index: the pad in the scene shows an image of the same name above it.
         Player.Execute("click Content/22");
         Player.Wait(1);
+        Assert.Single(BackPack(), "tingjiping");
         Player.Execute("drag BackPack/tingjiping tingjipingInScene");
         Player.Wait(1);
         FlyTheWuRenJi();

@@ -29,7 +29,12 @@ namespace FairyGUI
 
         internal bool isEmpty { get { return m_calls.Count == 0; } }
 
-        public void Add(EventCallback1 callback) { m_calls.Add(callback); }
+        /// <summary>A callback already added is not added again.</summary>
+        public void Add(EventCallback1 callback)
+        {
+            m_calls.Remove(callback);
+            m_calls.Add(callback);
+        }
 
         public void Add(EventCallback0 callback) { m_calls.Add(context => callback()); }
 
