@@ -36,6 +36,7 @@ public static class GameStart
         registerComic("ManHua01", 10, 1, false);
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
+        registerLevel<LevelIphone>("Level_18");
     }
 
     /// <summary>

@@ -197,4 +197,34 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Main", SceneManager.GetActiveScene().name);
     }
+
+    /// <summary>
+    /// Picks up item in level 18 and gives it to target.
+    /// </summary>
+    static void GiveInLevel18(string item, string target)
+    {
+        Player.Execute("click " + item);
+        Player.Wait(1);
+        Player.Execute("drag " + item + " " + target);
+        Player.Wait(4);
+    }
+
+    [Fact]
+    public void GivingSisterTheIphoneWinsLevel18()
+    {
+        EnterLevel(18);
+        GiveInLevel18("iphone", "jiejiewantiphone");
+        Assert.Equal(GameController.inst.getAchievementsInfo("18_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void FeedingTheBoyBananaOrCoconutLosesLevel18()
+    {
+        foreach (var (fruit, ending) in new[] { ("bananer01", "18_-1"), ("coconut01", "18_-2") })
+        {
+            EnterLevel(18);
+            GiveInLevel18(fruit, "boysitonshafa");
+            Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
+        }
+    }
 }

@@ -29,7 +29,7 @@ namespace UIZenlalin
         public GImage m_n64;
         public GImage m_n72;
         public GMovieClip m_n75;
-        public GImage m_bananer02;
+        public UI_bananer m_bananer02;
         public GImage m_n71;
         public UI_Apple00 m_apple00;
         public UI_Apple02 m_apple02;
@@ -91,7 +91,7 @@ namespace UIZenlalin
             m_n64 = (GImage)GetChildAt(15);
             m_n72 = (GImage)GetChildAt(16);
             m_n75 = (GMovieClip)GetChildAt(17);
-            m_bananer02 = (GImage)GetChildAt(18);
+            m_bananer02 = (UI_bananer)GetChildAt(18);
             m_n71 = (GImage)GetChildAt(19);
             m_apple00 = (UI_Apple00)GetChildAt(20);
             m_apple02 = (UI_Apple02)GetChildAt(21);
