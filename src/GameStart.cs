@@ -37,6 +37,7 @@ public static class GameStart
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelIphone>("Level_18");
+        registerLevel<LevelYuMao>("Level_19");
     }
 
     /// <summary>

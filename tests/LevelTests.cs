@@ -227,4 +227,32 @@ public class LevelTests
             Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
         }
     }
+
+    [Fact]
+    public void TicklingMomThenOpeningTheCageWinsLevel19()
+    {
+        EnterLevel(19);
+        foreach (string line in new[] { "click mojing", "wait 1", "drag mojing jiejie_tingge", "wait 1", "click guagouWithMaozi",
+            "wait 2.1", "click yumao", "wait 1", "drag yumao mama_fansheng2", "wait 1.1", "click yaoshi", "wait 1",
+            "drag yaoshi longzierha", "wait 3.1" })
+            Player.Execute(line);
+        Assert.Equal(GameController.inst.getAchievementsInfo("19_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void WakingMomTheHookOrThePaintbrushLosesLevel19()
+    {
+        foreach (var (lines, ending) in new[] {
+            (new[] { "click mama_fansheng2" }, "19_-1"),
+            (new[] { "click guagouWithMaozi" }, "19_-2"),
+            (new[] { "click huabi", "wait 1", "drag huabi mama_fansheng2" }, "19_-3"),
+            (new[] { "click huabi", "wait 1", "drag huabi jiejie_tingge" }, "19_-4") })
+        {
+            EnterLevel(19);
+            foreach (string line in lines)
+                Player.Execute(line);
+            Player.Wait(3.1f);
+            Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
+        }
+    }
 }
