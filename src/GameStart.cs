@@ -38,6 +38,7 @@ public static class GameStart
         registerLevel<LevelGouLiangSaLe>("Level_01");
         registerLevel<LevelIphone>("Level_18");
         registerLevel<LevelYuMao>("Level_19");
+        registerLevel<LevelPoDongNiuZaiKu>("Level_20");
     }
 
     /// <summary>

@@ -255,4 +255,34 @@ public class LevelTests
             Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
         }
     }
+
+    [Fact]
+    public void TheDogRippingTheJeansWinsLevel20AndClosesChapter1()
+    {
+        EnterLevel(20);
+        foreach (string line in new[] { "click niuzaiku", "wait 1", "drag niuzaiku dogidle", "wait 3.1" })
+            Player.Execute(line);
+        Assert.Equal(GameController.inst.getAchievementsInfo("20_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+
+        Player.Execute("click UIWin/btnNext");
+        Player.Wait(0.1f);
+        Assert.Equal("ManHua02", SceneManager.GetActiveScene().name);
+        Player.Wait(11);
+        Assert.Equal("Main", SceneManager.GetActiveScene().name);
+        Player.Execute("click btnStart");
+        Player.Execute("click btnStartChapter2");
+        Assert.Equal(DataController.LevelOpen, Page("glistLevels2/0"));
+        Player.Execute("click glistLevels2/0");
+        Player.Execute("click glistLevels2/0");
+        Assert.Equal(DataController.inst.getLocalValue("Chapter2IsComingSoon"), GameRun.Find("UIYes/lblContent").text);
+    }
+
+    [Fact]
+    public void TheDogRippingASkirtLosesLevel20()
+    {
+        EnterLevel(20);
+        foreach (string line in new[] { "click qunzi02", "wait 1", "drag qunzi02 dogidle", "wait 3.1" })
+            Player.Execute(line);
+        Assert.Equal(GameController.inst.getAchievementsInfo("20_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
