@@ -52,6 +52,9 @@ public static class GameStart
         registerLevel<LevelQianTiao>("Level_12");
         registerLevel<LevelZhenTou>("Level_13");
         registerLevel<LevelZhenXianBao>("Level_14");
+        registerLevel<LevelIphone>("Level_18");
+        registerLevel<LevelYuMao>("Level_19");
+        registerLevel<LevelPoDongNiuZaiKu>("Level_20");
     }
 
     /// <summary>

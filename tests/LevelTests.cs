@@ -790,4 +790,92 @@ public class LevelTests
         Player.Wait(3.1f);
         Assert.Equal(GameController.inst.getAchievementsInfo("14_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
+
+    /// <summary>
+    /// Picks up item in level 18 and gives it to target.
+    /// </summary>
+    static void GiveInLevel18(string item, string target)
+    {
+        Player.Execute("click " + item);
+        Player.Wait(1);
+        Player.Execute("drag " + item + " " + target);
+        Player.Wait(4);
+    }
+
+    [Fact]
+    public void GivingSisterTheIphoneWinsLevel18()
+    {
+        EnterLevel(18);
+        GiveInLevel18("iphone", "jiejiewantiphone");
+        Assert.Equal(GameController.inst.getAchievementsInfo("18_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void FeedingTheBoyBananaOrCoconutLosesLevel18()
+    {
+        foreach (var (fruit, ending) in new[] { ("bananer01", "18_-1"), ("coconut01", "18_-2") })
+        {
+            EnterLevel(18);
+            GiveInLevel18(fruit, "boysitonshafa");
+            Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
+        }
+    }
+
+    [Fact]
+    public void TicklingMomThenOpeningTheCageWinsLevel19()
+    {
+        EnterLevel(19);
+        foreach (string line in new[] { "click mojing", "wait 1", "drag mojing jiejie_tingge", "wait 1", "click guagouWithMaozi",
+            "wait 2.1", "click yumao", "wait 1", "drag yumao mama_fansheng2", "wait 1.1", "click yaoshi", "wait 1",
+            "drag yaoshi longzierha", "wait 3.1" })
+            Player.Execute(line);
+        Assert.Equal(GameController.inst.getAchievementsInfo("19_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void WakingMomTheHookOrThePaintbrushLosesLevel19()
+    {
+        foreach (var (lines, ending) in new[] {
+            (new[] { "click mama_fansheng2" }, "19_-1"),
+            (new[] { "click guagouWithMaozi" }, "19_-2"),
+            (new[] { "click huabi", "wait 1", "drag huabi mama_fansheng2" }, "19_-3"),
+            (new[] { "click huabi", "wait 1", "drag huabi jiejie_tingge" }, "19_-4") })
+        {
+            EnterLevel(19);
+            foreach (string line in lines)
+                Player.Execute(line);
+            Player.Wait(3.1f);
+            Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
+        }
+    }
+
+    [Fact]
+    public void TheDogRippingTheJeansWinsLevel20AndClosesChapter1()
+    {
+        EnterLevel(20);
+        foreach (string line in new[] { "click niuzaiku", "wait 1", "drag niuzaiku dogidle", "wait 3.1" })
+            Player.Execute(line);
+        Assert.Equal(GameController.inst.getAchievementsInfo("20_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+
+        Player.Execute("click UIWin/btnNext");
+        Player.Wait(0.1f);
+        Assert.Equal("ManHua02", SceneManager.GetActiveScene().name);
+        Player.Wait(11);
+        Assert.Equal("Main", SceneManager.GetActiveScene().name);
+        Player.Execute("click btnStart");
+        Player.Execute("click btnStartChapter2");
+        Assert.Equal(DataController.LevelOpen, Page("glistLevels2/0"));
+        Player.Execute("click glistLevels2/0");
+        Player.Execute("click glistLevels2/0");
+        Assert.Equal(DataController.inst.getLocalValue("Chapter2IsComingSoon"), GameRun.Find("UIYes/lblContent").text);
+    }
+
+    [Fact]
+    public void TheDogRippingASkirtLosesLevel20()
+    {
+        EnterLevel(20);
+        foreach (string line in new[] { "click qunzi02", "wait 1", "drag qunzi02 dogidle", "wait 3.1" })
+            Player.Execute(line);
+        Assert.Equal(GameController.inst.getAchievementsInfo("20_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
 }
