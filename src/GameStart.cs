@@ -36,6 +36,8 @@ public static class GameStart
         registerComic("ManHua01", 10, 1, false);
         registerComic("ManHua02", 10, 0, true);
         registerLevel<LevelGouLiangSaLe>("Level_01");
+        registerLevel<LevelLiuYiLiu>("Level_02");
+        registerLevel<LevelBingXiangCangGou>("Level_03");
         registerLevel<LevelFindPicture>("Level_04");
         registerLevel<LevelMagicSister>("Level_05");
         registerLevel<LevelJiHeJiGuan>("Level_06");
@@ -44,14 +46,12 @@ public static class GameStart
         registerLevel<LevelMaJiangGou>("Level_09");
         registerLevel<LevelWuRenJi>("Level_10");
         registerLevel<LevelZiHuaXiang>("Level_11");
-        registerLevel<LevelLiuYiLiu>("Level_02");
-        registerLevel<LevelBingXiangCangGou>("Level_03");
-        registerLevel<LevelCanJiaoJi>("Level_15");
-        registerLevel<LevelTianQiYuGao>("Level_16");
-        registerLevel<LevelKouXiangTang>("Level_17");
         registerLevel<LevelQianTiao>("Level_12");
         registerLevel<LevelZhenTou>("Level_13");
         registerLevel<LevelZhenXianBao>("Level_14");
+        registerLevel<LevelCanJiaoJi>("Level_15");
+        registerLevel<LevelTianQiYuGao>("Level_16");
+        registerLevel<LevelKouXiangTang>("Level_17");
         registerLevel<LevelIphone>("Level_18");
         registerLevel<LevelYuMao>("Level_19");
         registerLevel<LevelPoDongNiuZaiKu>("Level_20");

@@ -588,6 +588,94 @@ public class LevelTests
         Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
 
+    /// <summary>
+    /// Picks the item up and gives it to the standing boy of level 12, then waits out the ending.
+    /// </summary>
+    static void GiveTheBoyLevel12(string item)
+    {
+        Player.Execute("click " + item);
+        Player.Wait(1);
+        Player.Execute("drag " + item + " boystand");
+        Player.Wait(3.1f);
+    }
+
+    [Fact]
+    public void Level12MaskForSisterThenShoeMoneyWins()
+    {
+        EnterLevel(12);
+        Player.Execute("click guizi");
+        Player.Execute("click kouzhao");
+        Player.Wait(1);
+        Player.Execute("drag kouzhao jiejiesitidle");
+        Player.Wait(1);
+        GiveTheBoyLevel12("xieziWithMoney");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void Level12LipstickShoeMoneyOrFakeMoneyLose()
+    {
+        EnterLevel(12);
+        GiveTheBoyLevel12("kouhong");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(12);
+        GiveTheBoyLevel12("xieziWithMoney");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(12);
+        GiveTheBoyLevel12("qiantiao");
+        GiveTheBoyLevel12("moneyfake");
+        Assert.Equal(GameController.inst.getAchievementsInfo("12_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    [Fact]
+    public void Level13SewingTheBittenPillowAfterTheLeftViewWins()
+    {
+        EnterLevel(13);
+        Player.Execute("click zhenxianbao");
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Player.Wait(1);
+        Player.Execute("drag zhenxianbao zennoriaBroken");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("13_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void Level13BackFromTheRightAfterTheBiteLoses()
+    {
+        EnterLevel(13);
+        Player.Execute("click BtnRight");
+        Player.Execute("click BtnLeft");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("13_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
+    [Fact]
+    public void Level14KitFromTheTvPatchesTheHoleAndWins()
+    {
+        EnterLevel(14);
+        foreach (string step in new[] { "click saoba", "click naicha", "wait 1", "drag saoba yaokongqi", "wait 1",
+            "click yaokongqi", "click chatou", "wait 1", "drag yaokongqi dianshiji", "click zhenxianbao", "wait 1",
+            "click BtnRight", "drag naicha jiejie", "wait 1", "click BtnLeft", "drag zhenxianbao brokenhole", "wait 3.1" })
+            Player.Execute(step);
+        Assert.Equal(GameController.inst.getAchievementsInfo("14_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+    }
+
+    [Fact]
+    public void Level14MomOrSisterFindsTheMessAndLoses()
+    {
+        EnterLevel(14);
+        Player.Execute("click BtnLeft");
+        Player.Execute("click BtnRight");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("14_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        EnterLevel(14);
+        Player.Execute("click BtnRight");
+        Player.Execute("click BtnLeft");
+        Player.Wait(3.1f);
+        Assert.Equal(GameController.inst.getAchievementsInfo("14_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+    }
+
     static void GiveTheChickenToTheDog15()
     {
         Player.Execute("click canjiaoji");
@@ -701,94 +789,6 @@ public class LevelTests
         EnterLevel(17);
         GiveTheGumToTheBoy17();
         Assert.Equal(GameController.inst.getAchievementsInfo("17_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    /// <summary>
-    /// Picks the item up and gives it to the standing boy of level 12, then waits out the ending.
-    /// </summary>
-    static void GiveTheBoyLevel12(string item)
-    {
-        Player.Execute("click " + item);
-        Player.Wait(1);
-        Player.Execute("drag " + item + " boystand");
-        Player.Wait(3.1f);
-    }
-
-    [Fact]
-    public void Level12MaskForSisterThenShoeMoneyWins()
-    {
-        EnterLevel(12);
-        Player.Execute("click guizi");
-        Player.Execute("click kouzhao");
-        Player.Wait(1);
-        Player.Execute("drag kouzhao jiejiesitidle");
-        Player.Wait(1);
-        GiveTheBoyLevel12("xieziWithMoney");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_1").Content, GameRun.Find("UIWin/txtWinContent").text);
-    }
-
-    [Fact]
-    public void Level12LipstickShoeMoneyOrFakeMoneyLose()
-    {
-        EnterLevel(12);
-        GiveTheBoyLevel12("kouhong");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
-        EnterLevel(12);
-        GiveTheBoyLevel12("xieziWithMoney");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
-        EnterLevel(12);
-        GiveTheBoyLevel12("qiantiao");
-        GiveTheBoyLevel12("moneyfake");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    [Fact]
-    public void Level13SewingTheBittenPillowAfterTheLeftViewWins()
-    {
-        EnterLevel(13);
-        Player.Execute("click zhenxianbao");
-        Player.Execute("click BtnLeft");
-        Player.Execute("click BtnRight");
-        Player.Wait(1);
-        Player.Execute("drag zhenxianbao zennoriaBroken");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("13_1").Content, GameRun.Find("UIWin/txtWinContent").text);
-    }
-
-    [Fact]
-    public void Level13BackFromTheRightAfterTheBiteLoses()
-    {
-        EnterLevel(13);
-        Player.Execute("click BtnRight");
-        Player.Execute("click BtnLeft");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("13_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    [Fact]
-    public void Level14KitFromTheTvPatchesTheHoleAndWins()
-    {
-        EnterLevel(14);
-        foreach (string step in new[] { "click saoba", "click naicha", "wait 1", "drag saoba yaokongqi", "wait 1",
-            "click yaokongqi", "click chatou", "wait 1", "drag yaokongqi dianshiji", "click zhenxianbao", "wait 1",
-            "click BtnRight", "drag naicha jiejie", "wait 1", "click BtnLeft", "drag zhenxianbao brokenhole", "wait 3.1" })
-            Player.Execute(step);
-        Assert.Equal(GameController.inst.getAchievementsInfo("14_1").Content, GameRun.Find("UIWin/txtWinContent").text);
-    }
-
-    [Fact]
-    public void Level14MomOrSisterFindsTheMessAndLoses()
-    {
-        EnterLevel(14);
-        Player.Execute("click BtnLeft");
-        Player.Execute("click BtnRight");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("14_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
-        EnterLevel(14);
-        Player.Execute("click BtnRight");
-        Player.Execute("click BtnLeft");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("14_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
     }
 
     /// <summary>
