@@ -35,6 +35,26 @@ public class LevelTests
     }
 
     /// <summary>
+    /// Picks the item up, drops it on the target and lets the story play out.
+    /// </summary>
+    static void GiveAndWait(string item, string target, float seconds = 3.1f)
+    {
+        Player.Execute("click " + item);
+        Player.Wait(1);
+        Player.Execute("drag " + item + " " + target);
+        Player.Wait(seconds);
+    }
+
+    /// <summary>
+    /// The win popup, or the lose popup for a negative index, shows that ending's achievement.
+    /// </summary>
+    static void AssertEnding(string index)
+    {
+        string content = index.Contains("_-") ? "UILose/txtLoseContent" : "UIWin/txtWinContent";
+        Assert.Equal(GameController.inst.getAchievementsInfo(index).Content, GameRun.Find(content).text);
+    }
+
+    /// <summary>
     /// Opens the fridge, takes the dog food and the broom, and pours the food into the bowl.
     /// </summary>
     static void SpillTheFood()
@@ -158,7 +178,7 @@ public class LevelTests
         Assert.Null(GameRun.Find("UIWin"));
         Player.Wait(0.2f);
         Assert.Equal("ui://UIZenlalin/01_1", ((GLoader)GameRun.Find("UIWin/imgWinContent")).url);
-        Assert.Equal(GameController.inst.getAchievementsInfo("01_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("01_1");
         Assert.NotNull(GameRun.Find("UIWin/imgIsNew"));
         Assert.Equal(DataController.LevelOpen, DataController.inst.getLevelState(2));
         Assert.Equal(1, DataController.inst.getAchievementsIsNew("01_1"));
@@ -183,7 +203,7 @@ public class LevelTests
         Player.Execute("click BtnRight");
         Player.Execute("click BtnLeft");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("01_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("01_-1");
         Assert.NotNull(GameRun.Find("UILose/imgIsNew"));
         Assert.Equal(-1, DataController.inst.getAchievementsIsNew("01_-1"));
         Assert.Equal(DataController.LevelLocked, DataController.inst.getLevelState(2));
@@ -224,7 +244,7 @@ public class LevelTests
         Player.Wait(0.6f);
         Player.Execute("drag shengziwithxiangquan dogidle");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("02_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("02_1");
     }
 
     [Fact]
@@ -233,19 +253,19 @@ public class LevelTests
         EnterLevel(2);
         Player.Execute("click door");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("02_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("02_-1");
 
         EnterLevel(2);
         TakeTheScissorsLiuYiLiu();
         Player.Execute("drag jiandao yigui");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("02_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("02_-2");
 
         EnterLevel(2);
         TakeTheScissorsLiuYiLiu();
         Player.Execute("drag jiandao dogidle");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("02_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("02_-3");
     }
 
     [Fact]
@@ -284,7 +304,7 @@ public class LevelTests
     {
         EnterLevel(3);
         HeatTheSausageBingXiangCangGou(3);
-        Assert.Equal(GameController.inst.getAchievementsInfo("03_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("03_1");
     }
 
     [Fact]
@@ -292,7 +312,7 @@ public class LevelTests
     {
         EnterLevel(3);
         HeatTheSausageBingXiangCangGou(4);
-        Assert.Equal(GameController.inst.getAchievementsInfo("03_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("03_-1");
     }
 
     [Fact]
@@ -306,7 +326,7 @@ public class LevelTests
             Player.Execute("click " + dog);
         Assert.Equal("6/6", GameRun.Find("UI2/n17").text);
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("04_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("04_1");
     }
 
     [Fact]
@@ -314,7 +334,7 @@ public class LevelTests
     {
         EnterLevel(4);
         Player.Wait(24);
-        Assert.Equal(GameController.inst.getAchievementsInfo("04_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("04_-1");
     }
 
     /// <summary>
@@ -334,7 +354,7 @@ public class LevelTests
         MagicSisterTrick();
         Player.Execute("click n_104");
         Player.Wait(4.6f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("05_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("05_1");
     }
 
     [Fact]
@@ -344,7 +364,7 @@ public class LevelTests
         MagicSisterTrick();
         Player.Execute("click n_106");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("05_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("05_-1");
     }
 
     [Fact]
@@ -360,33 +380,24 @@ public class LevelTests
         }
         Player.Execute("click chatou");
         Player.Execute("click baoxiangui");
-        Player.Execute("click huotui");
-        Player.Wait(1);
-        Player.Execute("drag huotui dogidle");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("06_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        GiveAndWait("huotui", "dogidle");
+        AssertEnding("06_1");
     }
 
     [Fact]
     public void FeedingTheDogThePolygonLosesLevel06()
     {
         EnterLevel(6);
-        Player.Execute("click itemDuoBian02");
-        Player.Wait(1);
-        Player.Execute("drag itemDuoBian02 dogidle");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("06_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("itemDuoBian02", "dogidle");
+        AssertEnding("06_-1");
     }
 
     [Fact]
     public void FeedingTheDogTheShrinkingMushroomWinsLevel07()
     {
         EnterLevel(7);
-        Player.Execute("click suoxiaogu");
-        Player.Wait(1);
-        Player.Execute("drag suoxiaogu dogidle");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("07_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        GiveAndWait("suoxiaogu", "dogidle");
+        AssertEnding("07_1");
     }
 
     [Fact]
@@ -395,15 +406,12 @@ public class LevelTests
         EnterLevel(7);
         Player.Execute("click laoshudong");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("07_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("07_-1");
 
         EnterLevel(7);
         Player.Execute("click bingxiangdown");
-        Player.Execute("click dumogu");
-        Player.Wait(1);
-        Player.Execute("drag dumogu dogidle");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("07_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("dumogu", "dogidle");
+        AssertEnding("07_-2");
     }
 
     /// <summary>
@@ -433,7 +441,7 @@ public class LevelTests
         Player.Wait(2.1f);
         Player.Execute("click chuwuguan");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("08_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("08_1");
     }
 
     [Fact]
@@ -442,24 +450,13 @@ public class LevelTests
         EnterLevel(8);
         Player.Execute("click chuwuguan");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("08_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("08_-1");
 
         EnterLevel(8);
         ChuWuGuanWatersToTheDog();
         Player.Execute("click chuwuguan");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("08_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    /// <summary>
-    /// Level 09: takes the mahjong tile and gives it to the dog.
-    /// </summary>
-    static void MaJiangGouTileToTheDog()
-    {
-        Player.Execute("click majiangsitong");
-        Player.Wait(1);
-        Player.Execute("drag majiangsitong dogidle");
-        Player.Wait(3.1f);
+        AssertEnding("08_-2");
     }
 
     [Fact]
@@ -468,8 +465,8 @@ public class LevelTests
         EnterLevel(9);
         Player.Execute("click boyqiangqiangstand");
         Player.Wait(1.1f);
-        MaJiangGouTileToTheDog();
-        Assert.Equal(GameController.inst.getAchievementsInfo("09_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        GiveAndWait("majiangsitong", "dogidle");
+        AssertEnding("09_1");
     }
 
     [Fact]
@@ -480,11 +477,11 @@ public class LevelTests
         Player.Wait(1.1f);
         Player.Execute("click boyqiangqiangstand");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("09_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("09_-1");
 
         EnterLevel(9);
-        MaJiangGouTileToTheDog();
-        Assert.Equal(GameController.inst.getAchievementsInfo("09_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("majiangsitong", "dogidle");
+        AssertEnding("09_-2");
     }
 
     /// <summary>
@@ -526,7 +523,7 @@ public class LevelTests
         Player.Wait(1);
         Player.Execute("drag BackPack/yaoshi mamafindyaoshi");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("10_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("10_1");
     }
 
     [Fact]
@@ -535,7 +532,7 @@ public class LevelTests
         EnterLevel(10);
         FlyTheWuRenJi();
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("10_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("10_-1");
     }
 
     /// <summary>
@@ -569,7 +566,7 @@ public class LevelTests
     {
         EnterLevel(11);
         PaintTheZiHuaXiang("yanliaolanse", "colorpenblue");
-        Assert.Equal(GameController.inst.getAchievementsInfo("11_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("11_1");
     }
 
     [Fact]
@@ -579,24 +576,13 @@ public class LevelTests
         Player.Execute("click BtnLeft");
         Player.Execute("click BtnRight");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("11_-1");
         EnterLevel(11);
         PaintTheZiHuaXiang("yanliaoheise", "colorpenblack");
-        Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("11_-1");
         EnterLevel(11);
         PaintTheZiHuaXiang("yanliaofense", "colorpenfense");
-        Assert.Equal(GameController.inst.getAchievementsInfo("11_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    /// <summary>
-    /// Picks the item up and gives it to the standing boy of level 12, then waits out the ending.
-    /// </summary>
-    static void GiveTheBoyLevel12(string item)
-    {
-        Player.Execute("click " + item);
-        Player.Wait(1);
-        Player.Execute("drag " + item + " boystand");
-        Player.Wait(3.1f);
+        AssertEnding("11_-1");
     }
 
     [Fact]
@@ -608,23 +594,23 @@ public class LevelTests
         Player.Wait(1);
         Player.Execute("drag kouzhao jiejiesitidle");
         Player.Wait(1);
-        GiveTheBoyLevel12("xieziWithMoney");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        GiveAndWait("xieziWithMoney", "boystand");
+        AssertEnding("12_1");
     }
 
     [Fact]
     public void Level12LipstickShoeMoneyOrFakeMoneyLose()
     {
         EnterLevel(12);
-        GiveTheBoyLevel12("kouhong");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("kouhong", "boystand");
+        AssertEnding("12_-1");
         EnterLevel(12);
-        GiveTheBoyLevel12("xieziWithMoney");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("xieziWithMoney", "boystand");
+        AssertEnding("12_-2");
         EnterLevel(12);
-        GiveTheBoyLevel12("qiantiao");
-        GiveTheBoyLevel12("moneyfake");
-        Assert.Equal(GameController.inst.getAchievementsInfo("12_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("qiantiao", "boystand");
+        GiveAndWait("moneyfake", "boystand");
+        AssertEnding("12_-3");
     }
 
     [Fact]
@@ -637,7 +623,7 @@ public class LevelTests
         Player.Wait(1);
         Player.Execute("drag zhenxianbao zennoriaBroken");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("13_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("13_1");
     }
 
     [Fact]
@@ -647,7 +633,7 @@ public class LevelTests
         Player.Execute("click BtnRight");
         Player.Execute("click BtnLeft");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("13_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("13_-1");
     }
 
     [Fact]
@@ -658,7 +644,7 @@ public class LevelTests
             "click yaokongqi", "click chatou", "wait 1", "drag yaokongqi dianshiji", "click zhenxianbao", "wait 1",
             "click BtnRight", "drag naicha jiejie", "wait 1", "click BtnLeft", "drag zhenxianbao brokenhole", "wait 3.1" })
             Player.Execute(step);
-        Assert.Equal(GameController.inst.getAchievementsInfo("14_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("14_1");
     }
 
     [Fact]
@@ -668,20 +654,12 @@ public class LevelTests
         Player.Execute("click BtnLeft");
         Player.Execute("click BtnRight");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("14_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("14_-1");
         EnterLevel(14);
         Player.Execute("click BtnRight");
         Player.Execute("click BtnLeft");
         Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("14_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    static void GiveTheChickenToTheDog15()
-    {
-        Player.Execute("click canjiaoji");
-        Player.Wait(1);
-        Player.Execute("drag canjiaoji dogidle");
-        Player.Wait(3.1f);
+        AssertEnding("14_-2");
     }
 
     [Fact]
@@ -692,8 +670,8 @@ public class LevelTests
         Player.Wait(1);
         Player.Execute("drag erji jiejie_xuexi");
         Player.Wait(1);
-        GiveTheChickenToTheDog15();
-        Assert.Equal(GameController.inst.getAchievementsInfo("15_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        GiveAndWait("canjiaoji", "dogidle");
+        AssertEnding("15_1");
     }
 
     [Fact]
@@ -701,15 +679,12 @@ public class LevelTests
     {
         EnterLevel(15);
         Player.Execute("click guizi");
-        Player.Execute("click xiangji");
-        Player.Wait(1);
-        Player.Execute("drag xiangji jiejie_xuexi");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("15_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("xiangji", "jiejie_xuexi");
+        AssertEnding("15_-1");
 
         EnterLevel(15);
-        GiveTheChickenToTheDog15();
-        Assert.Equal(GameController.inst.getAchievementsInfo("15_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("canjiaoji", "dogidle");
+        AssertEnding("15_-2");
     }
 
     /// <summary>
@@ -739,7 +714,7 @@ public class LevelTests
     {
         EnterLevel(16);
         TuneTheTVAndGoLeft16(3);
-        Assert.Equal(GameController.inst.getAchievementsInfo("16_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("16_1");
     }
 
     [Fact]
@@ -747,28 +722,22 @@ public class LevelTests
     {
         EnterLevel(16);
         TuneTheTVAndGoLeft16(1);
-        Assert.Equal(GameController.inst.getAchievementsInfo("16_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("16_-1");
 
         EnterLevel(16);
         TuneTheTVAndGoLeft16(2);
-        Assert.Equal(GameController.inst.getAchievementsInfo("16_-2").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("16_-2");
 
         EnterLevel(16);
         Player.Execute("click guizi");
-        Player.Execute("click dumogu");
-        Player.Wait(1);
-        Player.Execute("drag dumogu dogidle");
-        Player.Wait(3.1f);
-        Assert.Equal(GameController.inst.getAchievementsInfo("16_-3").Content, GameRun.Find("UILose/txtLoseContent").text);
+        GiveAndWait("dumogu", "dogidle");
+        AssertEnding("16_-3");
     }
 
     static void GiveTheGumToTheBoy17()
     {
         Player.Execute("click guizi");
-        Player.Execute("click kouxiangtang");
-        Player.Wait(1);
-        Player.Execute("drag kouxiangtang boysitonshafa");
-        Player.Wait(3.1f);
+        GiveAndWait("kouxiangtang", "boysitonshafa");
     }
 
     [Fact]
@@ -780,7 +749,7 @@ public class LevelTests
         Player.Execute("drag suliaodai lajitong");
         Player.Wait(1);
         GiveTheGumToTheBoy17();
-        Assert.Equal(GameController.inst.getAchievementsInfo("17_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("17_1");
     }
 
     [Fact]
@@ -788,26 +757,15 @@ public class LevelTests
     {
         EnterLevel(17);
         GiveTheGumToTheBoy17();
-        Assert.Equal(GameController.inst.getAchievementsInfo("17_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
-    }
-
-    /// <summary>
-    /// Picks up item in level 18 and gives it to target.
-    /// </summary>
-    static void GiveInLevel18(string item, string target)
-    {
-        Player.Execute("click " + item);
-        Player.Wait(1);
-        Player.Execute("drag " + item + " " + target);
-        Player.Wait(4);
+        AssertEnding("17_-1");
     }
 
     [Fact]
     public void GivingSisterTheIphoneWinsLevel18()
     {
         EnterLevel(18);
-        GiveInLevel18("iphone", "jiejiewantiphone");
-        Assert.Equal(GameController.inst.getAchievementsInfo("18_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        GiveAndWait("iphone", "jiejiewantiphone", 4);
+        AssertEnding("18_1");
     }
 
     [Fact]
@@ -816,8 +774,8 @@ public class LevelTests
         foreach (var (fruit, ending) in new[] { ("bananer01", "18_-1"), ("coconut01", "18_-2") })
         {
             EnterLevel(18);
-            GiveInLevel18(fruit, "boysitonshafa");
-            Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
+            GiveAndWait(fruit, "boysitonshafa", 4);
+            AssertEnding(ending);
         }
     }
 
@@ -829,7 +787,7 @@ public class LevelTests
             "wait 2.1", "click yumao", "wait 1", "drag yumao mama_fansheng2", "wait 1.1", "click yaoshi", "wait 1",
             "drag yaoshi longzierha", "wait 3.1" })
             Player.Execute(line);
-        Assert.Equal(GameController.inst.getAchievementsInfo("19_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("19_1");
     }
 
     [Fact]
@@ -845,7 +803,7 @@ public class LevelTests
             foreach (string line in lines)
                 Player.Execute(line);
             Player.Wait(3.1f);
-            Assert.Equal(GameController.inst.getAchievementsInfo(ending).Content, GameRun.Find("UILose/txtLoseContent").text);
+            AssertEnding(ending);
         }
     }
 
@@ -855,7 +813,7 @@ public class LevelTests
         EnterLevel(20);
         foreach (string line in new[] { "click niuzaiku", "wait 1", "drag niuzaiku dogidle", "wait 3.1" })
             Player.Execute(line);
-        Assert.Equal(GameController.inst.getAchievementsInfo("20_1").Content, GameRun.Find("UIWin/txtWinContent").text);
+        AssertEnding("20_1");
 
         Player.Execute("click UIWin/btnNext");
         Player.Wait(0.1f);
@@ -876,6 +834,6 @@ public class LevelTests
         EnterLevel(20);
         foreach (string line in new[] { "click qunzi02", "wait 1", "drag qunzi02 dogidle", "wait 3.1" })
             Player.Execute(line);
-        Assert.Equal(GameController.inst.getAchievementsInfo("20_-1").Content, GameRun.Find("UILose/txtLoseContent").text);
+        AssertEnding("20_-1");
     }
 }
