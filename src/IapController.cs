@@ -64,7 +64,7 @@ public class iapController : MonoBehaviour
     public void callback_iapRemoveADS_success()
     {
         DataController.inst.removeADSBuyed();
-        umengController.instance.Pay(6, "ADRemoved");
+        umengController.instance.Pay(600, "ADRemoved");
     }
 
     public void callback_iapRemoveADS_fail()

@@ -157,7 +157,7 @@ public class MenuTests
 
         iapController.instance.callback_iapRemoveADS_success();
         Assert.True(Prefs.IsADRemoved);
-        Assert.Contains("[Umeng] GA.Pay(0, AppStore, ADRemoved, 1, 0)", GameRun.log);
+        Assert.Contains("[Umeng] GA.Pay(6, AppStore, ADRemoved, 1, 0)", GameRun.log);
     }
 
     [Fact]
