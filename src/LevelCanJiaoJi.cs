@@ -85,8 +85,8 @@ public class LevelCanJiaoJi : MonoBehaviour
         m_UI_LevelCurrent.m_Content.m_canjiaoji.onClick.Add(m_OnClickedCanPickedUp);
         m_UI_LevelCurrent.m_Content.m_erji.onClick.Add(m_OnClickedCanPickedUp);
 
-        // t4 leads to the win callback. Both t1 and t2 lead to game over.
-        m_UI_LevelCurrent.m_Content.m_t4.SetHook("gamewin", m_LevelController.GameWinCallback);
+        // t3 leads to the win callback. Both t1 and t2 lead to game over.
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gamewin", m_LevelController.GameWinCallback);
         m_UI_LevelCurrent.m_Content.m_t1.SetHook("gameover", m_LevelController.GameOverCallback);
         m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
     }

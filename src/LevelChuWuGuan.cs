@@ -96,7 +96,7 @@ public class LevelChuWuGuan : MonoBehaviour
         // Ending transitions report their result through hooks on the controller, so the win and
         // loss callbacks fire when the animation reaches those keys.
         m_UI_LevelCurrent.m_Content.m_t4.SetHook("gamewin", m_LevelController.GameWinCallback);
-        m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gameover", m_LevelController.GameOverCallback);
         m_UI_LevelCurrent.m_Content.m_t5.SetHook("gameover", m_LevelController.GameOverCallback);
 
     }

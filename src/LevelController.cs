@@ -34,7 +34,7 @@ public class LevelController : MonoBehaviour
     [HideInInspector]
     public SceneChangeType mSceneChangeType;
     /// <summary>
-    /// Set by the first onDragEnd handler that runs. It is cleared when a returned item lands in
+    /// Set by the drag agent's onDragEnd handler. It is cleared when a returned item lands in
     /// the backpack, or by the playStoryIndex timer.
     /// </summary>
     [HideInInspector]
@@ -45,6 +45,7 @@ public class LevelController : MonoBehaviour
     /// the pointer leaves all drop targets or the drag ends.
     /// </summary>
     private List<GObject> m_lastObjs = new List<GObject>();
+    private static EventCallback1 m_agentDragMove, m_agentDragEnd;
 
     //分层设置，外层点光滑图标，两个装有道具的容器图标显示后消失，底层显示点击的图标及其样貌，没有的话生成，另外判断是否返回至背包
 
@@ -515,10 +516,10 @@ public class LevelController : MonoBehaviour
             aObject.Dispose();
         });
 
-        // The drag agent is shared, and each pick-up adds one more onDragMove and onDragEnd
-        // handler to it. Several copies of each therefore run per event, and bDragEndFlag lets
-        // only the first onDragEnd copy act.
-        DragAndDropManager.inst.dragAgent.onDragMove.Add((EventContext conZennoria) =>
+        // The drag agent is shared by every level, so each pick-up removes the onDragMove and
+        // onDragEnd handlers that the last one added before adding its own.
+        DragAndDropManager.inst.dragAgent.onDragMove.Remove(m_agentDragMove);
+        DragAndDropManager.inst.dragAgent.onDragMove.Add(m_agentDragMove = (EventContext conZennoria) =>
         {
             GObject target = GRoot.inst.touchTarget;
             // This walks up from the touched object to the first ancestor that listens for onDrop,
@@ -542,7 +543,7 @@ public class LevelController : MonoBehaviour
             }
 
             // This is reached only when no drop target is under the pointer. Every target hovered
-            // earlier gets onDragEnd.
+            // earlier gets onDragEnd and is forgotten.
             for (int i = 0; i < m_lastObjs.Count; i++)
             {
                 m_lastObjs[i].DispatchEvent("onDragEnd", null);
@@ -551,9 +552,11 @@ public class LevelController : MonoBehaviour
                     m_lastObjs.RemoveAt(i);
                 }
             }
+            m_lastObjs.Clear();
         });
 
-        DragAndDropManager.inst.dragAgent.onDragEnd.Add((EventContext conZennoria) =>
+        DragAndDropManager.inst.dragAgent.onDragEnd.Remove(m_agentDragEnd);
+        DragAndDropManager.inst.dragAgent.onDragEnd.Add(m_agentDragEnd = (EventContext conZennoria) =>
         {
             if (bDragEndFlag)
             {

@@ -91,9 +91,10 @@ public class LevelGouLiangSaLe : MonoBehaviour
             string obj1 = ((GObject)context.data).name;
             string obj2 = ((GObject)context.sender).name;
             Debug.Log("m_gouliangdishang: " + obj1 + " Droped On : " + obj2);
-            // Only the broom clears the spill, but mamaWillFoundDerty is left unchanged here.
+            // Only the broom clears the spill, so the mother no longer finds it.
             if (obj1 == "saoba")
             {
+                mamaWillFoundDerty = false;
                 GameController.inst.currentAchievementIndex = 1;
                 playStoryIndex(4);
             }

@@ -85,12 +85,12 @@ public class LevelQianTiao : MonoBehaviour
         m_UI_LevelCurrent.m_Content.m_kouhong.onClick.Add(m_OnClickedCanPickedUp);
         m_UI_LevelCurrent.m_Content.m_xieziWithMoney.onClick.Add(m_OnClickedCanPickedUp);
 
-        // Transition hooks named "gamewin" and "gameover" end the level; t7 is the only winning
-        // scene, t2, t6 and t8 are losing ones.
-        m_UI_LevelCurrent.m_Content.m_t7.SetHook("gamewin", m_LevelController.GameWinCallback);
-        m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
+        // Transition hooks named "gamewin" and "gameover" end the level; t8 is the only winning
+        // scene, t5, t6 and t7 are losing ones.
+        m_UI_LevelCurrent.m_Content.m_t8.SetHook("gamewin", m_LevelController.GameWinCallback);
+        m_UI_LevelCurrent.m_Content.m_t5.SetHook("gameover", m_LevelController.GameOverCallback);
         m_UI_LevelCurrent.m_Content.m_t6.SetHook("gameover", m_LevelController.GameOverCallback);
-        m_UI_LevelCurrent.m_Content.m_t8.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t7.SetHook("gameover", m_LevelController.GameOverCallback);
     }
 
     private void onDropOnJieJieSitIdle(string obj1, string obj2)

@@ -11,6 +11,7 @@ using FairyGUI;
 public class LoadingCanvasController : MonoBehaviour
 {
     private GObject _modalWaitPane;
+    private int _showCount;
     public static LoadingCanvasController instance;
 
     // Use this for initialization
@@ -58,12 +59,13 @@ public class LoadingCanvasController : MonoBehaviour
             }
         }
 
-        // Each call schedules its own hide after 3 seconds.
+        // Each call schedules its own hide after 3 seconds; only the latest call's hide runs.
+        int showCount = ++_showCount;
         TweenExtensions.Play(
                 TweenSettingsExtensions.AppendCallback(
                         TweenSettingsExtensions.AppendInterval(
                             DOTween.Sequence(), 3)
-                            , () => { hideLoading(); })
+                            , () => { if (showCount == _showCount) hideLoading(); })
             );
     }
 

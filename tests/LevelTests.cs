@@ -142,6 +142,11 @@ public class LevelTests
         Player.Wait(0.1f);
         Assert.Equal("Level_01", SceneManager.GetActiveScene().name);
         Assert.NotNull(GameRun.Find("Content/chabei"));
+        Player.Execute("click Content/chabei");
+        Player.Wait(1);
+        Player.Execute("drag chabei bg");
+        Player.Wait(0.1f);
+        Assert.Single(GRoot.inst.GetChildren(), c => c.name == "chabei");
         Player.Execute("click BtnPause");
         Player.Execute("click UIPause/btnBack");
         Player.Wait(0.1f);
@@ -188,7 +193,11 @@ public class LevelTests
         Player.Wait(0.1f);
         SpillTheFood();
         Player.Execute("drag saoba gouliangdishang");
-        Player.Wait(3.1f);
+        Player.Wait(0.6f);
+        Player.Execute("click BtnRight");
+        Player.Execute("click BtnLeft");
+        Player.Wait(2.5f);
+        Assert.Null(GameRun.Find("UILose"));
         Assert.Null(GameRun.Find("UIWin/imgIsNew"));
         Player.Execute("click UIWin/btnNext");
         Player.Wait(0.1f);
@@ -669,7 +678,8 @@ public class LevelTests
         Player.Execute("click bear");
         Player.Wait(1);
         Player.Execute("drag erji jiejie_xuexi");
-        Player.Wait(1);
+        Player.Wait(2.1f);
+        Assert.Null(GameRun.Find("UIWin"));
         GiveAndWait("canjiaoji", "dogidle");
         AssertEnding("15_1");
     }

@@ -122,7 +122,8 @@ public class MenuTests
         Player.Wait(0.05f);
         Assert.Equal("1/20", GameRun.Find("n101").text);
         Assert.Equal("0/35", GameRun.Find("n83").text);
-        Assert.Equal("1", GameRun.Find("comRedPointTipLeft/lblNum").text);
+        Assert.Equal("1", GameRun.Find("comRedPointTipRight/lblNum").text);
+        Assert.Null(GameRun.Find("comRedPointTipLeft"));
 
         Player.Execute("click n68/0");
         Assert.Equal("?", GameRun.Find("n68/0/wenhao").text);
@@ -136,7 +137,7 @@ public class MenuTests
         Assert.Equal(DataController.inst.getLocalValue("Level_01"), GameRun.Find("UIAchievementDetail/lblTitle").text);
         Assert.Equal(GameController.inst.getAchievementsInfo("01_1").Content, GameRun.Find("UIAchievementDetail/txtWinContent").text);
         Assert.Equal(0, DataController.inst.getAchievementsIsNew("01_1"));
-        Assert.Null(GameRun.Find("comRedPointTipLeft"));
+        Assert.Null(GameRun.Find("comRedPointTipRight"));
         Player.Execute("click UIAchievementDetail/btnClose");
         Player.Execute("click btnReturn");
         Assert.Null(GameRun.Find("UIAchievement"));

@@ -202,11 +202,11 @@ namespace UIZenlalin
             int intRight = 0;
             foreach (var kvp in newDict)
             {
-                if(kvp.Value == 1)
+                if(kvp.Value == -1)
                 {
                     intLeft++;
                 }
-                else if (kvp.Value == -1)
+                else if (kvp.Value == 1)
                 {
                     intRight++;
                 }
