@@ -66,7 +66,7 @@ public class LevelBingXiangCangGou : MonoBehaviour
         m_LevelController = GetComponent<LevelController>();
         // One delegate instance is shared by every pick-up item, so the same callback is
         // registered on each.
-        m_OnClickedCanPickedUp = new EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
 
 
         mStoryState = StoryState.init;

@@ -51,7 +51,7 @@ public class LevelCanJiaoJi : MonoBehaviour
                                                   disposeCurrentLevel,
                                                   onSceneChanged);
         m_LevelController = GetComponent<LevelController>();
-        m_OnClickedCanPickedUp = new EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
 
 
         mStoryState = StoryState.init;

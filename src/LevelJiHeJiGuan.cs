@@ -50,7 +50,7 @@ public class LevelJiHeJiGuan : MonoBehaviour {
 
 		// One shared callback instance is added to every pickable item, so a single Remove of this
 		// instance detaches it from any of them.
-		m_OnClickedCanPickedUp = new EventCallback1 (m_LevelController.onClickedCanPickedUp);
+		m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
 
 		mStoryState = StoryState.init;
 

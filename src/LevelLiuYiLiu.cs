@@ -46,7 +46,7 @@ public class LevelLiuYiLiu : MonoBehaviour
         m_LevelController = GetComponent<LevelController>();
         // A single delegate instance is shared by every pickable item, so later Add calls all
         // register this same callback.
-        m_OnClickedCanPickedUp = new EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = StoryState.init;
         // Controller index 0 is the starting story page. playStoryIndex later moves m_c1 to the
         // page of each ending.

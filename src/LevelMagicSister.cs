@@ -46,7 +46,7 @@ public class LevelMagicSister : MonoBehaviour
     {
         GetComponent<LevelController>().binglevel(m_UI_LevelCurrent.asCom, m_UI_LevelCurrent.m_block, m_UI_LevelCurrent.m_UI, m_UI_LevelCurrent.m_sceneChange, m_UI_LevelCurrent.m_Content, disposeCurrentLevel, onSceneChanged);
         m_LevelController = GetComponent<LevelController>();
-        m_OnClickedCanPickedUp = new EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = StoryState.init;
         m_UI_LevelCurrent.m_Content.m_c1.selectedIndex = 0;
     }

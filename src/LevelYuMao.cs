@@ -50,7 +50,7 @@ public class LevelYuMao : MonoBehaviour {
         GetComponent<LevelController>().binglevel(m_UI_LevelCurrent.asCom, m_UI_LevelCurrent.m_block, m_UI_LevelCurrent.m_UI, m_UI_LevelCurrent.m_sceneChange, m_UI_LevelCurrent.m_Content, disposeCurrentLevel, onSceneChanged);
         m_LevelController = GetComponent<LevelController>();
         // One shared delegate instance, so later Add calls refer to the same callback object.
-        m_OnClickedCanPickedUp = new FairyGUI.EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = LevelYuMao.StoryState.init;
         m_UI_LevelCurrent.m_Content.m_c1.selectedIndex = 0;
     }
@@ -81,11 +81,11 @@ public class LevelYuMao : MonoBehaviour {
 
         // Transition hooks hand the win or game over to the controller when the named frame label
         // is reached, so a story index alone never ends the level.
-        m_UI_LevelCurrent.m_Content.m_t6.SetHook("gamewin", new TransitionHook(m_LevelController.GameWinCallback));
-        m_UI_LevelCurrent.m_Content.m_t1.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
-        m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
-        m_UI_LevelCurrent.m_Content.m_t7.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
+        m_UI_LevelCurrent.m_Content.m_t6.SetHook("gamewin", m_LevelController.GameWinCallback);
+        m_UI_LevelCurrent.m_Content.m_t1.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t7.SetHook("gameover", m_LevelController.GameOverCallback);
     }
 
     private void onDropOnYanJing(string obj1, string obj2)

@@ -39,7 +39,7 @@ public class LevelZhenTou : MonoBehaviour {
     {
         GetComponent<LevelController>().binglevel(m_UI_LevelCurrent.asCom, m_UI_LevelCurrent.m_block, m_UI_LevelCurrent.m_UI, m_UI_LevelCurrent.m_sceneChange, m_UI_LevelCurrent.m_Content, disposeCurrentLevel, onSceneChanged);
         m_LevelController = GetComponent<LevelController>();
-        m_OnClickedCanPickedUp = new FairyGUI.EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = LevelZhenTou.StoryState.init;
     }
     void Start () {
@@ -95,8 +95,8 @@ public class LevelZhenTou : MonoBehaviour {
                 GameController.inst.currentAchievementIndex = 1;
             }
         });
-        m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gamewin", new TransitionHook(m_LevelController.GameWinCallback));
+        m_UI_LevelCurrent.m_Content.m_t2.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gamewin", m_LevelController.GameWinCallback);
     }
     void onSceneChanged()
     {

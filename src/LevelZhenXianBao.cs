@@ -47,7 +47,7 @@ public class LevelZhenXianBao : MonoBehaviour {
     {
         GetComponent<LevelController>().binglevel(m_UI_LevelCurrent.asCom, m_UI_LevelCurrent.m_block, m_UI_LevelCurrent.m_UI, m_UI_LevelCurrent.m_sceneChange, m_UI_LevelCurrent.m_Content, disposeCurrentLevel, onSceneChanged);
         m_LevelController = GetComponent<LevelController>();
-        m_OnClickedCanPickedUp = new FairyGUI.EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = LevelZhenXianBao.StoryState.init;
         m_UI_LevelCurrent.m_Content.m_c1.selectedIndex = 0;
     }
@@ -83,11 +83,11 @@ public class LevelZhenXianBao : MonoBehaviour {
         m_UI_LevelCurrent.m_Content.m_naicha.onClick.Add(m_OnClickedCanPickedUp);
         // Behaves the same as m_OnClickedCanPickedUp but is a separate delegate instance, so it
         // cannot be removed through that field.
-        m_UI_LevelCurrent.m_Content.m_saoba.onClick.Add(new EventCallback1(m_LevelController.onClickedCanPickedUp));
+        m_UI_LevelCurrent.m_Content.m_saoba.onClick.Add(m_LevelController.onClickedCanPickedUp);
 
-        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
-        m_UI_LevelCurrent.m_Content.m_t4.SetHook("gameover", new TransitionHook(m_LevelController.GameOverCallback));
-        m_UI_LevelCurrent.m_Content.m_t5.SetHook("gamewin", new TransitionHook(m_LevelController.GameWinCallback));
+        m_UI_LevelCurrent.m_Content.m_t3.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t4.SetHook("gameover", m_LevelController.GameOverCallback);
+        m_UI_LevelCurrent.m_Content.m_t5.SetHook("gamewin", m_LevelController.GameWinCallback);
     }
 
     private void onDropOnBrokenHole(string obj1, string obj2)

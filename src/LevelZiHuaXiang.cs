@@ -72,7 +72,7 @@ public class LevelZiHuaXiang : MonoBehaviour
         m_LevelController = GetComponent<LevelController>();
         // One shared delegate is built so that every pickable item registers the same callback
         // instance.
-        m_OnClickedCanPickedUp = new FairyGUI.EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = StoryState.init;
         m_UI_LevelCurrent.m_Content.m_c1.selectedIndex = 0;
     }

@@ -56,7 +56,7 @@ public class MainSceneController : MonoBehaviour {
 
         // Both remove-ads buttons in the shop call this delegate, so the shop must not be opened
         // before initLevelItems sets it.
-        IAPBuyItem = new Action(iapController.instance.request_iapRemoveADS);
+        IAPBuyItem = iapController.instance.request_iapRemoveADS;
 
     }
 

@@ -23,26 +23,26 @@ namespace UIZenlalin
 		{
 			// Guarding on playing keeps every drag-move event from restarting the highlight from
 			// its first frame.
-			base.onDragMove.Add(new EventCallback1((EventContext context) =>
+			base.onDragMove.Add((EventContext context) =>
 			{
 				if (!this.m_selected.playing)
 				{
 					this.m_selected.Play(-1, 0f, null);
 				}
-			}));
-			base.onDragEnd.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDragEnd.Add((EventContext context) =>
 			{
 				if (this.m_selected.playing)
 				{
 					this.m_selected.Stop();
 				}
-			}));
-			base.onDrop.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDrop.Add((EventContext context) =>
 			{
 				// Arguments are the dropped object's name, then this component's name; onDropOn
 				// must be assigned before any drop or the call throws.
 				this.onDropOn((context.data as GObject).name, (context.sender as GObject).name);
-			}));
+			});
 		}
 
 		public static UI_mama_saodi_comp CreateInstance()

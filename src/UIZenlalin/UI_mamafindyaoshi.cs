@@ -25,27 +25,27 @@ namespace UIZenlalin
 			// Each call adds another set of handlers, so calling it twice makes a drop call
 			// onDropOn twice.
 			this.mMamaFindYaoshiState = UI_mamafindyaoshi.MamaFindYaoshiState.not;
-			base.onDragMove.Add(new EventCallback1((EventContext context) =>
+			base.onDragMove.Add((EventContext context) =>
 			{
 				if (!this.m_selected.playing)
 				{
 					// Play(-1, ...) repeats the highlight until the drag ends and Stop is called.
 					this.m_selected.Play(-1, 0f, null);
 				}
-			}));
-			base.onDragEnd.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDragEnd.Add((EventContext context) =>
 			{
 				if (this.m_selected.playing)
 				{
 					this.m_selected.Stop();
 				}
-			}));
-			base.onDrop.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDrop.Add((EventContext context) =>
 			{
 				// onDropOn receives the dropped object's name first and this component's name
 				// second; it must be set first or the drop throws.
 				this.onDropOn((context.data as GObject).name, (context.sender as GObject).name);
-			}));
+			});
 		}
 
 		public static UI_mamafindyaoshi CreateInstance()

@@ -35,7 +35,7 @@ namespace UIZenlalin
 			this.mXiangQuanState = UI_shengziwithxiangquan.XiangQuanState.none;
 			// Index 1 must exist in the first controller or FairyGUI rejects the value.
 			this.m_c1.selectedIndex = 1;
-			base.onDragMove.Add(new EventCallback1((EventContext context) =>
+			base.onDragMove.Add((EventContext context) =>
 			{
 				if (!this.m_selected.playing)
 				{
@@ -43,20 +43,20 @@ namespace UIZenlalin
 					// restart it.
 					this.m_selected.Play(-1, 0f, null);
 				}
-			}));
-			base.onDragEnd.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDragEnd.Add((EventContext context) =>
 			{
 				if (this.m_selected.playing)
 				{
 					this.m_selected.Stop();
 				}
-			}));
-			base.onDrop.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDrop.Add((EventContext context) =>
 			{
 				// Names are passed as dropped object first, target second; onDropOn must not be
 				// null.
 				this.onDropOn((context.data as GObject).name, (context.sender as GObject).name);
-			}));
+			});
 		}
 
 		public static UI_shengziwithxiangquan CreateInstance()

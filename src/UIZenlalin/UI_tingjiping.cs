@@ -31,27 +31,27 @@ namespace UIZenlalin
 			// Setting state before the handlers means a drop seen right after binding already
 			// reads Off.
 			this.mTingJiPingState = UI_tingjiping.TingJiPingState.Off;
-			base.onDragMove.Add(new EventCallback1((EventContext context) =>
+			base.onDragMove.Add((EventContext context) =>
 			{
 				if (!this.m_selected.playing)
 				{
 					// Looping highlight, started once per drag because of the playing check.
 					this.m_selected.Play(-1, 0f, null);
 				}
-			}));
-			base.onDragEnd.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDragEnd.Add((EventContext context) =>
 			{
 				if (this.m_selected.playing)
 				{
 					this.m_selected.Stop();
 				}
-			}));
-			base.onDrop.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDrop.Add((EventContext context) =>
 			{
 				// Reports dropped object's name, then this component's name; onDropOn must be
 				// assigned beforehand.
 				this.onDropOn((context.data as GObject).name, (context.sender as GObject).name);
-			}));
+			});
 		}
 
 		public static UI_tingjiping CreateInstance()

@@ -55,7 +55,7 @@ namespace UIZenlalin
 					this.onOpen(false);
 				}
 			});
-			base.onDragMove.Add(new EventCallback1((EventContext context) =>
+			base.onDragMove.Add((EventContext context) =>
 			{
 				if (!this.m_selected.playing)
 				{
@@ -63,19 +63,19 @@ namespace UIZenlalin
 					// own handlers.
 					this.m_selected.Play(-1, 0f, null);
 				}
-			}));
-			base.onDragEnd.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDragEnd.Add((EventContext context) =>
 			{
 				if (this.m_selected.playing)
 				{
 					this.m_selected.Stop();
 				}
-			}));
-			base.onDrop.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDrop.Add((EventContext context) =>
 			{
 				// Dropped object name first, this component's name second.
 				this.onDropOn((context.data as GObject).name, (context.sender as GObject).name);
-			}));
+			});
 		}
 
 		public static UI_weibolu CreateInstance()

@@ -23,7 +23,7 @@ namespace UIZenlalin
 
 		public void stateBangding()
 		{
-			base.onDragMove.Add(new EventCallback1((EventContext context) =>
+			base.onDragMove.Add((EventContext context) =>
 			{
 				if (!this.m_selected.playing)
 				{
@@ -31,8 +31,8 @@ namespace UIZenlalin
 					// the loop from its first frame.
 					this.m_selected.Play(-1, 0f, null);
 				}
-			}));
-			base.onDragEnd.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDragEnd.Add((EventContext context) =>
 			{
 				if (this.m_selected.playing)
 				{
@@ -40,12 +40,12 @@ namespace UIZenlalin
 					// dropped.
 					this.m_selected.Stop();
 				}
-			}));
-			base.onDrop.Add(new EventCallback1((EventContext context) =>
+			});
+			base.onDrop.Add((EventContext context) =>
 			{
 				// Dropped object's name first, target's name second; throws if onDropOn is null.
 				this.onDropOn((context.data as GObject).name, (context.sender as GObject).name);
-			}));
+			});
 		}
 
 		public static UI_yanliaoHeise CreateInstance()
