@@ -40,21 +40,21 @@ public class AppEnterSceneController : MonoBehaviour
 
         // The scene changes at 2 s. The logo stays over the new scene 0.5 s longer and is removed
         // at 2.5 s.
-        TweenExtensions.Play(
-                   TweenSettingsExtensions.AppendCallback(
-                        TweenSettingsExtensions.AppendInterval(
-                        TweenSettingsExtensions.AppendCallback(
-                            TweenSettingsExtensions.AppendInterval(
-                            DOTween.Sequence(), 2),
-                            () => { 
-                                if(Prefs.IsHelpPlayed){
-                                    GameController.inst.ChangeSceneToMain();
-                                }else{
-                                    GameController.inst.ChangeSceneToHelp();
-                                }
-                                 }) , 0.5f),()=>{
-                                       GRoot.inst.RemoveChild(m_UI_UILogo);
-                                       m_UI_UILogo.Dispose(); }));
+        DOTween.Sequence().AppendInterval(2).AppendCallback(() =>
+        {
+            if (Prefs.IsHelpPlayed)
+            {
+                GameController.inst.ChangeSceneToMain();
+            }
+            else
+            {
+                GameController.inst.ChangeSceneToHelp();
+            }
+        }).AppendInterval(0.5f).AppendCallback(() =>
+        {
+            GRoot.inst.RemoveChild(m_UI_UILogo);
+            m_UI_UILogo.Dispose();
+        }).Play();
 
 
 

@@ -120,9 +120,7 @@ public class LevelCanJiaoJi : MonoBehaviour
         {           
             // The sound fires after a 1-second delay, while story 1 starts now with achievement
             // -1.
-            TweenExtensions.Play(TweenSettingsExtensions.AppendCallback(
-                TweenSettingsExtensions.AppendInterval(DOTween.Sequence(), 1),
-                () => { soundController.instance.PlayingSound("takepicture"); }));
+            DOTween.Sequence().AppendInterval(1).AppendCallback(() => { soundController.instance.PlayingSound("takepicture"); }).Play();
             GameController.inst.currentAchievementIndex = -1;
             m_LevelController.playStoryIndex(1, m_UI_LevelCurrent.m_Content.m_c1, true);
         }

@@ -61,12 +61,7 @@ public class LoadingCanvasController : MonoBehaviour
 
         // Each call schedules its own hide after 3 seconds; only the latest call's hide runs.
         int showCount = ++_showCount;
-        TweenExtensions.Play(
-                TweenSettingsExtensions.AppendCallback(
-                        TweenSettingsExtensions.AppendInterval(
-                            DOTween.Sequence(), 3)
-                            , () => { if (showCount == _showCount) hideLoading(); })
-            );
+        DOTween.Sequence().AppendInterval(3).AppendCallback(() => { if (showCount == _showCount) hideLoading(); }).Play();
     }
 
 

@@ -38,17 +38,6 @@ namespace DG.Tweening
     {
         public static Sequence Sequence() { return new Sequence(); }
     }
-
-    public static class TweenSettingsExtensions
-    {
-        public static Sequence AppendInterval(Sequence s, float interval) { return s.AppendInterval(interval); }
-        public static Sequence AppendCallback(Sequence s, TweenCallback callback) { return s.AppendCallback(callback); }
-    }
-
-    public static class TweenExtensions
-    {
-        public static T Play<T>(T t) where T : Tween { return t; }
-    }
 }
 
 namespace DG.Tweening.Plugins.Options
