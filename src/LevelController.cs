@@ -396,8 +396,6 @@ public class LevelController : MonoBehaviour
     private void clickTips(int index)
     {
         adController.instance.request_hide_InfeedAd();
-        string strA = SceneManager.GetActiveScene().name.Split('_')[1];
-        int flag_01 = DataController.inst.getLevelTipsState(strA);
         // The tip index (1..3) is stored before callback_Reward runs.
         GameController.inst.tipsIndex = index;
         GameController.inst.callback_Reward();
@@ -465,7 +463,7 @@ public class LevelController : MonoBehaviour
 
         Debug.Log("onClicked" + ((GObject) context.sender).name);
         soundController.instance.PlayingSound("itemClicked");
-        GObject clickedItem = ((GObject) context.sender);
+        GObject clickedItem = (GObject) context.sender;
 
 
 

@@ -63,8 +63,8 @@ public class LevelZhenTou : MonoBehaviour {
         m_UI_LevelCurrent.m_Content.m_lajitong.onDrop.Add((EventContext conZennoria) => {
             // conZennoria.data is the dragged object and sender is the target; only their names are
             // logged here.
-            Debug.Log("m_zennoria02 onDrop obj1 " + ((FairyGUI.GObject)(conZennoria.data)).name );
-            Debug.Log("m_zennoria02 onDrop obj2 " + ((FairyGUI.GObject)(conZennoria.sender)).name);
+            Debug.Log("m_zennoria02 onDrop obj1 " + ((GObject)conZennoria.data).name );
+            Debug.Log("m_zennoria02 onDrop obj2 " + ((GObject)conZennoria.sender).name);
         });
 
         m_UI_LevelCurrent.m_Content.m_zennoriaBroken.onDragMove.Add((EventContext conZennoria) => {
@@ -80,8 +80,8 @@ public class LevelZhenTou : MonoBehaviour {
             }
         });
         m_UI_LevelCurrent.m_Content.m_zennoriaBroken.onDrop.Add((EventContext conZennoria) => {
-            string Obj1 = ((FairyGUI.GObject)(conZennoria.data)).name;
-            string Obj2 = ((FairyGUI.GObject)(conZennoria.sender)).name;
+            string Obj1 = ((GObject)conZennoria.data).name;
+            string Obj2 = ((GObject)conZennoria.sender).name;
             Debug.Log("m_zennoriaBroken: " + Obj1 + " Droped On : " + Obj2);
             // Only the pillowcase on the torn pillow counts as a match; it locks input and jumps
             // c1 to page 3, whose t3 hook reports the win.

@@ -201,11 +201,11 @@ public class MainSceneController : MonoBehaviour {
         m_UI_UIAbout.SetSize(GRoot.inst.width, GRoot.inst.height);
         m_UI_UIAbout.x = (GRoot.inst.width - m_UI_UIAbout.width) / 2;
         GRoot.inst.AddChild(m_UI_UIAbout.asCom);
-        m_UI_UIAbout.m_btnNo.onClick.Add((() =>
+        m_UI_UIAbout.m_btnNo.onClick.Add(() =>
         {
             GRoot.inst.RemoveChild(m_UI_UIAbout.asCom);
             m_UI_UIAbout.Dispose();
-        }));
+        });
     }
 
     private void updateRedPoint()
@@ -278,14 +278,14 @@ public class MainSceneController : MonoBehaviour {
             GRoot.inst.RemoveChild(m_UI_UIShop.asCom);
             m_UI_UIShop.Dispose();
         });
-        m_UI_UIShop.m_btnReUseRemoveAD.onClick.Add((() =>
+        m_UI_UIShop.m_btnReUseRemoveAD.onClick.Add(() =>
         {
             IAPBuyItem.Invoke();
-        }));
-        m_UI_UIShop.m_btnBuyItemRemoveAD.onClick.Add((() =>
+        });
+        m_UI_UIShop.m_btnBuyItemRemoveAD.onClick.Add(() =>
         {
             IAPBuyItem.Invoke();
-        }));
+        });
     }
 
     private void OnClickedChapter2(EventContext context)

@@ -174,11 +174,11 @@ namespace UIZenlalin
         {
             UI_achieveitem item = m_UI_achieveitem;
             item.m_n54.visible = false;       
-            UI_UIAchievementDetail m_UI_UIAchievementDetail = UI_UIAchievementDetail.CreateInstance() as UI_UIAchievementDetail;
+            UI_UIAchievementDetail m_UI_UIAchievementDetail = UI_UIAchievementDetail.CreateInstance();
             m_UI_UIAchievementDetail.SetSize(GRoot.inst.width, GRoot.inst.height);
             m_UI_UIAchievementDetail.x = (GRoot.inst.width - m_UI_UIAchievementDetail.width) / 2;
             GRoot.inst.AddChild(m_UI_UIAchievementDetail.asCom);
-            m_UI_UIAchievementDetail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index) + "";
+            m_UI_UIAchievementDetail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index);
             m_UI_UIAchievementDetail.m_achieveitem.url = item.mAchievements.TipURL;
             m_UI_UIAchievementDetail.m_txtWinContent.text = item.mAchievements.Content;
 

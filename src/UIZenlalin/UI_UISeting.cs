@@ -37,7 +37,7 @@ namespace UIZenlalin
 
             m_btnYinsi.onClick.Add(() =>
             {
-                UI_UIYinSi m_UI_UIYinSi = UI_UIYinSi.CreateInstance() as UI_UIYinSi;
+                UI_UIYinSi m_UI_UIYinSi = UI_UIYinSi.CreateInstance();
                 m_UI_UIYinSi.SetSize(GRoot.inst.width, GRoot.inst.height);
                 m_UI_UIYinSi.x = (GRoot.inst.width - m_UI_UIYinSi.width) / 2;
                 GRoot.inst.AddChild(m_UI_UIYinSi.asCom);
