@@ -47,7 +47,7 @@ public class LoadingCanvasController : MonoBehaviour
             if (_modalWaitPane == null || _modalWaitPane.isDisposed)
             {
 
-                _modalWaitPane = UIPackage.CreateObjectFromURL("ui://nttwkbgrrz1yto");
+                _modalWaitPane = UIPackage.CreateObjectFromURL(UIZenlalin.UI_UILoading.URL);
                 _modalWaitPane.SetHome(GRoot.inst);
                 _modalWaitPane.SetSize(GRoot.inst.width, GRoot.inst.height);
                 // Keeps the pane the size of the root when the screen size changes.

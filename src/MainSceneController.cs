@@ -73,7 +73,7 @@ public class MainSceneController : MonoBehaviour {
             UI_btnLevelInGList item = m_UI_UIMain.m_glistLevels.GetChildAt(i) as UI_btnLevelInGList;
             if(item.m_c1.selectedIndex == 1)
             {
-                item.m_c1.selectedIndex = 0;
+                item.m_c1.selectedIndex = DataController.LevelOpen;
             }
         }
 
@@ -82,7 +82,7 @@ public class MainSceneController : MonoBehaviour {
             UI_btnLevelInGList item = m_UI_UIMain.m_glistLevels2.GetChildAt(i) as UI_btnLevelInGList;
             if (item.m_c1.selectedIndex == 1)
             {
-                item.m_c1.selectedIndex = 0;
+                item.m_c1.selectedIndex = DataController.LevelOpen;
             }
         }
     }
@@ -95,7 +95,7 @@ public class MainSceneController : MonoBehaviour {
         Log.Info(item.m_txtLevelNum.text);
 
         // Page 4 makes clicks do nothing.
-        if (item.m_c1.selectedIndex == 4)
+        if (item.m_c1.selectedIndex == DataController.LevelLocked)
         {
             return;
         }
@@ -129,7 +129,7 @@ public class MainSceneController : MonoBehaviour {
 
         }
         //第一次点击初始化
-        else if (item.m_c1.selectedIndex == 0)
+        else if (item.m_c1.selectedIndex == DataController.LevelOpen)
         {
             itemStateUpdate();
 
