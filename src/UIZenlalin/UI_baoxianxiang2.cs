@@ -30,7 +30,7 @@ namespace UIZenlalin
             m_c1.selectedIndex = 1;
             onClick.Add(() =>
             {
-                newMethod();
+                toggleOpen();
             });
 
             // With isOnDropOn false, as the guizi in LevelZiHuaXiang sets it, only clicking is
@@ -64,7 +64,7 @@ namespace UIZenlalin
             });
         }
 
-        private void newMethod()
+        private void toggleOpen()
         {
             soundController.instance.PlayingSound("door2");
             if (m_c1.selectedIndex == 1)
